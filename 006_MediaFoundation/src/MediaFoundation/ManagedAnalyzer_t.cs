@@ -1,0 +1,52 @@
+using System;
+using System.Windows;
+using Common;
+using Utility;
+using Velmevex.Model;
+using Overlays;
+using Media.Operations;
+using Media.Thumbnails;
+
+namespace MediaFoundation
+{
+    public class ManagedAnalyzer_t : IDisposable
+    {
+        private readonly Video_Editing.Analyzer_t mNativeAnalyzer;
+
+        public unsafe Int32 NativeAnalyzer()
+        {
+            // This returns the raw native value. Callers must not use it after Dispose, because
+            // the wrapped analyzer is disposed there.
+            return mNativeAnalyzer.Get();
+        }
+
+        public void Reset()
+        {
+        }
+
+        #region IDisposable Members
+
+        unsafe protected virtual void Dispose(bool aDisposing)
+        {
+            if (aDisposing)
+            {
+                try
+                {
+                }
+                finally
+                {
+                    // The native analyzer is always disposed when disposing is requested.
+                    mNativeAnalyzer.Dispose();
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize (this);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace Overlays
+{
+    public partial class ClipTelemetryOverlayData_t : IDisposable
+    {
+    }
+}

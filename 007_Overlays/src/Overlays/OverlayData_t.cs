@@ -1,0 +1,6 @@
+namespace Overlays
+{
+    public partial class OverlayData_t
+    {
+    }
+}
