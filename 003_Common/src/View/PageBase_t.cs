@@ -5,7 +5,6 @@ namespace Common.View
    using System.Windows.Controls;
    using System.Threading.Tasks;
    using GalaSoft.MvvmLight.Ioc;
-   using GongSolutions.Wpf.DragDrop.Utilities;
 
    /// <summary>
    /// A considerably simpler foundation for pages, handles navigation and nothing else. Does not
