@@ -1,10 +1,10 @@
-namespace AppLifeCycle
+namespace Common
 {
     using System;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
 
-    public class ObservableObject_t : INotifyPropertyChanged
+    public class ObservableObject_t : INotifyPropertyChanged, INotifyPropertyChanging
     {
         private PropertyChangedEventHandler mPropertyChanged;
 
@@ -35,6 +35,8 @@ namespace AppLifeCycle
             }
         }
 
+        public event PropertyChangingEventHandler PropertyChanging;
+
         /// <summary>
         /// Always raises, even when nothing changed. Sender is this object.
         /// </summary>
@@ -52,6 +54,7 @@ namespace AppLifeCycle
             bool changed = false;
             if (!object.Equals(aMember, aValue))
             {
+                this.PropertyChanging?.Invoke(this, new PropertyChangingEventArgs(aPropertyName));
                 aMember = aValue;
                 this.raise_PropertyChanged(this, new PropertyChangedEventArgs(aPropertyName));
                 changed = true;
