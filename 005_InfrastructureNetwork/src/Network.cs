@@ -28,6 +28,11 @@ internal partial class FactoryHolder_t : IDisposable
         }
     }
 
+    private unsafe FactoryHolder_t()
+    {
+        mFactory = new clr.ha(Module1.CreateNetworkFactory());
+    }
+
     public unsafe network.FactoryIntf_t* Reference()
     {
         return (network.FactoryIntf_t*)(clr.ha.op_PointerDereference(mFactory));
@@ -72,6 +77,16 @@ namespace Infrastructure.Network
     /// </summary>
     public class HttpFileDownloader_t : IDisposable
     {
+        /// <summary>
+        /// Prepares the download of aUrl into the file aPath; Start begins it.
+        /// </summary>
+        public HttpFileDownloader_t(string aUrl, string aPath)
+        {
+            mRequest = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(aUrl);
+            mPath = aPath;
+            mReadBuffer = new byte[cBufferSize];
+        }
+
         private DownloadCompletedEventHandler_t mDownloadCompletedHandler;
 
         protected void raise_DownloadCompleted(object value0, DownloadCompletedEventArgs_t value1)

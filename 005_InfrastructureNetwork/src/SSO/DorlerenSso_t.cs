@@ -8,6 +8,12 @@ namespace Infrastructure.Network.SSO
         #region Data Members
 
         private readonly clr.LoginBrowser_t mImpl;
+
+        public DorlerenSso_t()
+        {
+            mImpl = new clr.LoginBrowser_t();
+        }
+
         /// <summary>
         /// Resets the browser once a write task has finished; the task argument itself is never
         /// inspected.
