@@ -9,6 +9,11 @@ namespace Native
         private unsafe NativeMultiCamIndexWrapper_t* mPtr;
 
         /// <summary>
+        /// The reporter through which the native index asks for raw movie times.
+        /// </summary>
+        public MultiCamReporter_t mSupport;
+
+        /// <summary>
         /// Stores the given pointer as is; the handle then owns it.
         /// </summary>
         public unsafe NativeMultiCamIndexHandle(NativeMultiCamIndexWrapper_t* aPointer)
@@ -20,6 +25,34 @@ namespace Native
         {
             // Passing null drops the held pointer and leaves the handle empty.
             Reset(null);
+        }
+
+        /// <summary>
+        /// Takes aPointer and deletes the wrapper held before, unless it is the same one.
+        /// </summary>
+        public unsafe void Reset(NativeMultiCamIndexWrapper_t* aPointer)
+        {
+            var lOld = mPtr;
+            if (lOld == aPointer)
+                return;
+            mPtr = aPointer;
+            if (lOld != null && lOld != mcFinalizedPtr)
+                Module1.DeleteMultiCamIndexWrapper(lOld);
+        }
+
+        private void DisposeHandle()
+        {
+            Reset();
+        }
+
+        private unsafe void FinalizeHandle()
+        {
+            Reset((NativeMultiCamIndexWrapper_t*)mcFinalizedPtr);
+        }
+
+        ~NativeMultiCamIndexHandle()
+        {
+            Dispose(false);
         }
 
         #region IDisposable Support

@@ -50,6 +50,21 @@ namespace Native
          }
       }
 
+      private void DisposeHandle()
+      {
+         Reset();
+      }
+
+      private void FinalizeHandle()
+      {
+         Reset();
+      }
+
+      ~NativeTelemetryManagerHandle()
+      {
+         Dispose(false);
+      }
+
       public unsafe int PublicPointer()
       {
          // Zero when no pointer is held.

@@ -9,6 +9,12 @@ namespace VelmevexShared
         private readonly NativeBaiduListenerWrapper_t mNativeBaiduListener;
         private readonly NativeBaiduGeoConvWrapper_t mBaiduGeoConverter;
 
+        public BaiduTransforms()
+        {
+            mNativeBaiduListener = new NativeBaiduListenerWrapper_t(new ManagedBaiduListener_t(HandleLatLonReady));
+            mBaiduGeoConverter = new NativeBaiduGeoConvWrapper_t(mNativeBaiduListener);
+        }
+
         private TaskCompletionSource<Tuple<double, double>> mSinglePositionCompletionSource;
         private TaskCompletionSource<Tuple<string, string>> mWholeTrackCompletionSource;
         private TaskCompletionSource<Tuple<string, string>> mTrackSegmentCompletionSource;

@@ -9,6 +9,11 @@ namespace VelmevexShared
    {
       private readonly NativeFitManagerWrapper_t mFitManager;
 
+      public FitFileUtility_t()
+      {
+         mFitManager = new NativeFitManagerWrapper_t();
+      }
+
       #region IDisposable Support
       /// <summary>
       /// Native manager is released only by an explicit Dispose; this class has no finalizer.

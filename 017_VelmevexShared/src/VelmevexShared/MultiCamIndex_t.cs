@@ -9,6 +9,26 @@ namespace VelmevexShared
         private readonly NativeMultiCamIndexHandle mNativeIndex;
         private MultiCamSupportIntf_t mMultiCamSupport = null;
 
+        public unsafe MultiCamIndex_t(MultiCamSupportIntf_t aMultiCamSupport)
+        {
+            mMultiCamSupport = aMultiCamSupport;
+            var lReporter = new MultiCamReporter_t();
+            mNativeIndex = new NativeMultiCamIndexHandle(Module1.NewMultiCamIndexWrapper(lReporter));
+            mNativeIndex.mSupport = lReporter;
+            lReporter.BuildRawMovieTimesRequested += OnBuildRawMovieTimesRequested;
+        }
+
+        /// <summary>
+        /// The native index asks for the times of raw movies it does not know yet.
+        /// </summary>
+        private void OnBuildRawMovieTimesRequested(String aRawMoviesDirPath, List<Guid> aRawMovieGuids)
+        {
+            if (mMultiCamSupport != null)
+            {
+                mMultiCamSupport.BuildRawMovieTimes(aRawMoviesDirPath, aRawMovieGuids);
+            }
+        }
+
         private void Release()
         {
             // Unhook the handler before the native index is reset, so the support object stops
@@ -50,6 +70,23 @@ namespace VelmevexShared
         public delegate void BuildRawMoviesRequestHandler_t(String aRawMoviesDirPath, List<Guid> aRawMovieGuids);
 
         public event BuildRawMoviesRequestHandler_t BuildRawMovieTimesRequested;
+
+        /// <summary>
+        /// Called by the native index with its path (a wide string) and its list of raw movie ids.
+        /// </summary>
+        internal unsafe void ReportBuildRawMovieTimesRequested(std.v* aPath, std.zp* aRawMovieGuids)
+        {
+            // Short strings sit in the object itself; from a capacity of 8 characters on, its first
+            // word points to them. The length is at offset 16, the capacity at 20.
+            char* lChars = *(uint*)((byte*)aPath + 20) >= 8u ? (char*)*(int*)aPath : (char*)aPath;
+            var lPath = new String(lChars, 0, *(int*)((byte*)aPath + 16));
+            var lGuids = new List<Guid>();
+            for (var lGuid = (Guid*)*(int*)aRawMovieGuids; lGuid != (Guid*)*((int*)aRawMovieGuids + 1); lGuid++)
+            {
+                lGuids.Add(*lGuid);
+            }
+            raise_BuildRawMovieTimesRequested(lPath, lGuids);
+        }
 
         protected void raise_BuildRawMovieTimesRequested(String value0, List<Guid> value1)
         {

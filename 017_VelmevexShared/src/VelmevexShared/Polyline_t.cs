@@ -7,6 +7,16 @@ namespace VelmevexShared
     public class Polyline_t : IDisposable
     {
         private readonly NativeMovieTimedPolyline_tWrapper_t mMovieTimedPolyline;
+
+        internal Polyline_t(NativeMovieTimedPolyline_tWrapper_t aMovieTimedPolyline)
+        {
+            mMovieTimedPolyline = aMovieTimedPolyline;
+        }
+
+        internal TelemetryEngine.MovieTimedPolyline_t Points
+        {
+            get { return mMovieTimedPolyline.a; }
+        }
         
         /// <summary>
         /// Raw pointer into the owned native polyline; it must not be used after this object is

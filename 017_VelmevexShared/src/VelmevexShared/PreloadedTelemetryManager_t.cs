@@ -7,6 +7,16 @@ namespace VelmevexShared
     {
         private readonly NativeTelemetryManagerHandle mNativeManager;
 
+        public unsafe PreloadedTelemetryManager_t()
+        {
+            mNativeManager = new NativeTelemetryManagerHandle();
+            std.TelemetryManagerSharedPtr lManager;
+            Module1.MakeTelemetryManager(&lManager, true);
+            mNativeManager.Reset(&lManager);
+            // The handle holds its own copy; the reference of the local one is dropped.
+            NativeHelpers.ReleaseReference(*((uint*)&lManager + 1));
+        }
+
         public int NativeTelemetryManager()
         {
             return mNativeManager.PublicPointer();

@@ -7,6 +7,32 @@ namespace VelmevexShared
    {
       private readonly SharedNativeTelemetryWrapper_t mTelemetry;
 
+      internal Telemetry_t(SharedNativeTelemetryWrapper_t aTelemetry)
+      {
+         mTelemetry = aTelemetry;
+      }
+
+      internal TelemetryEngine.Track_t Track
+      {
+         get { return mTelemetry.Track; }
+      }
+
+      /// <summary>
+      /// Time of the first record of the log.
+      /// </summary>
+      public DateTime StartTime()
+      {
+         return mTelemetry.Track.StartTime;
+      }
+
+      /// <summary>
+      /// Time of the last record of the log.
+      /// </summary>
+      public DateTime EndTime()
+      {
+         return mTelemetry.Track.EndTime;
+      }
+
 
 
       #region Native access

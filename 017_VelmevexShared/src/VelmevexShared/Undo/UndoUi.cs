@@ -26,6 +26,20 @@ namespace VelmevexShared.Undo
     {
         private readonly NativeFileActionUndoManagerHandle mNativeFileActionUndoManager;
 
+        public ManagedFileActionUndoManager_t()
+        {
+            mNativeFileActionUndoManager = new NativeFileActionUndoManagerHandle();
+        }
+
+        /// <summary>
+        /// Drops the actions still held on both stacks.
+        /// </summary>
+        private void Release()
+        {
+            ClearUndo();
+            ClearRedo();
+        }
+
         public unsafe ManagedFileAction_t PeekUndo()
         {
             IntPtr nativeFileAction = mNativeFileActionUndoManager.mUndoStack.First;
@@ -83,6 +97,27 @@ namespace VelmevexShared.Undo
         {
             Dispose(true);
             GC.SuppressFinalize(this);
+        }
+    }
+
+    /// <summary>
+    /// A file action of the native undo manager.
+    /// </summary>
+    public class ManagedFileAction_t
+    {
+        internal ManagedFileAction_t(IntPtr aNativeFileAction)
+        {
+            NativeFileAction = aNativeFileAction;
+        }
+
+        internal IntPtr NativeFileAction { get; private set; }
+    }
+
+    internal static class FileActionExtensions
+    {
+        public static ManagedFileAction_t ToManaged(this IntPtr aNativeFileAction)
+        {
+            return new ManagedFileAction_t(aNativeFileAction);
         }
     }
 }

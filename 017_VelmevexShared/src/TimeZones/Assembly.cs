@@ -1,0 +1,17 @@
+namespace TimeZones
+{
+    /// <summary>
+    /// Starts and stops this part for a program. The native side shows nothing to start for the
+    /// time zones.
+    /// </summary>
+    public static class Assembly
+    {
+        public static void Initialize()
+        {
+        }
+
+        public static void Shutdown()
+        {
+        }
+    }
+}
