@@ -1790,37 +1790,6 @@ internal partial class Module1
             }
         }
 
-        internal static Rect DevicePixelBounds(FrameworkElement aElement)
-        {
-            // When the element has no presentation source yet, a temporary HwndSource supplies the
-            // device transform.
-            PresentationSource presentationSource = PresentationSource.FromVisual(aElement);
-            Matrix transformToDevice = default;
-            if (presentationSource != null)
-            {
-                transformToDevice = presentationSource.CompositionTarget.TransformToDevice;
-            }
-            else
-            {
-                var hwndSourceParameters = default(System.Windows.Interop.HwndSourceParameters);
-                transformToDevice = new System.Windows.Interop.HwndSource(hwndSourceParameters).CompositionTarget.TransformToDevice;
-            }
-            Size desiredSize = aElement.DesiredSize;
-            Size size2 = default;
-            // An element that has not been measured reports a zero desired size. It is measured
-            // with unbounded space so the result is not empty.
-            if (desiredSize == size2)
-            {
-                Size availableSize = new Size(double.PositiveInfinity, double.PositiveInfinity);
-                aElement.Measure(availableSize);
-            }
-            Vector vector = (Vector)aElement.DesiredSize;
-            // The desired size in device-independent units is scaled into device pixels. At 1.5x
-            // scaling, for example, 100 by 50 becomes 150 by 75.
-            Size size = (Size)transformToDevice.Transform(vector);
-            return new Rect(0, 0, size.Width, size.Height);
-        }
-
         internal unsafe static void AssignAdapterSurface(Render.Wpf.DirectXAdapterImpl_t* adapter, IDirect3DSurface9* aSurface)
         {
             // After the surface is stored, the flag at offset 49 marks the adapter as having a new
@@ -1941,16 +1910,6 @@ internal partial class Module1
             return *(int*)((byte*)exception + 136);
         }
 
-        internal unsafe static uint ControllerWidth(Render.Wpf.RenderingControllerImpl_t* controller)
-        {
-            return *(uint*)((byte*)controller + 24);
-        }
-
-        internal unsafe static uint ControllerHeight(Render.Wpf.RenderingControllerImpl_t* controller)
-        {
-            return *(uint*)((byte*)controller + 28);
-        }
-
         internal unsafe static ID2D1Factory* GetPointer(ATL.qk* self)
         {
             return *(ID2D1Factory**)self;
@@ -2035,29 +1994,9 @@ internal partial class Module1
             *(void**)((byte*)controller + 8) = null;
         }
 
-        internal unsafe static graphics.RenderIntf_t* ControllerRenderer(Render.Wpf.RenderingControllerImpl_t* controller)
-        {
-            return *(graphics.RenderIntf_t**)((byte*)controller + 40);
-        }
-
         internal unsafe static void InvalidateController(Render.Wpf.RenderingControllerImpl_t* controller)
         {
             *((byte*)controller + 48) = 1;
-        }
-
-        internal unsafe static void ResizeController(Render.Wpf.RenderingControllerImpl_t* controller, uint aWidth, uint aHeight)
-        {
-            // Before set-up has run, the size is only recorded, and InitializeController applies
-            // it later. After set-up it is applied straight away.
-            if (*(void**)((byte*)controller + 16) == null)
-            {
-                *(uint*)((byte*)controller + 24) = aWidth;
-                *(uint*)((byte*)controller + 28) = aHeight;
-            }
-            else
-            {
-                awn(controller, aWidth, aHeight);
-            }
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -1,4 +1,3 @@
-using Cli;
 using System;
 using System.Windows.Controls;
 using System.Windows.Interop;
@@ -11,6 +10,27 @@ namespace Render.Wpf
 
   internal unsafe class DirectXAdapter_t : IDisposable
   {
+    /// <summary>
+    /// Creates the native control for this adapter and follows the image's size, loading and
+    /// front buffer and WPF's frame rendering. Dispose undoes each of these.
+    /// </summary>
+    public DirectXAdapter_t(System.Windows.Interop.D3DImage aD3DImage, Image aImage)
+    {
+      mD3DImage = aD3DImage;
+      mImage = aImage;
+      mImpl = new ManagedPtr_t<DirectXControlImpl_t>(Module1.CreateDirectXControl(this), &Module1.DestroyDirectXControl);
+      mDisplaySurfaceAction = new System.Action(DisplaySurface);
+      mDisplaySurfaceCompleteAction = new System.Action(DisplaySurfaceComplete);
+      mResizeTimer = new System.Windows.Threading.DispatcherTimer();
+      mResizeTimer.Interval = TimeSpan.FromMilliseconds(200);
+      mResizeTimer.Tick += new EventHandler(HandleResizeTimerTick);
+      mImage.SizeChanged += new System.Windows.SizeChangedEventHandler(HandleSizeChanged);
+      mImage.Loaded += new System.Windows.RoutedEventHandler(HandleLoaded);
+      mD3DImage.IsFrontBufferAvailableChanged +=
+        new System.Windows.DependencyPropertyChangedEventHandler(HandleFrontBufferAvailableChanged);
+      CompositionTarget.Rendering += new EventHandler(HandleRendering);
+    }
+
     public System.Windows.Interop.D3DImage D3DImage
     {
       get
@@ -66,7 +86,7 @@ namespace Render.Wpf
             e.NewSize.Height != 0 && !double.IsInfinity(e.NewSize.Height) && !double.IsInfinity(e.NewSize.Width))
         {
           System.Windows.Rect vRect = mImage.ToViewportRect();
-          mImpl.ElRoyale()->RenderingStarted(vRect);
+          Module1.RenderingStarted(mImpl.ElRoyale(), vRect);
           mResizeTimer.IsEnabled = false;
           mSizeChangedSinceLastResizeTick = false;
         }
@@ -98,14 +118,14 @@ namespace Render.Wpf
           vInteropher.EnsureHandle();
           IntPtr vWindowHandle = vInteropher.Handle;
           mWindowHandle = (HWND__*)(void*)vWindowHandle;
-          mImpl.ElRoyale()->WindowHandle_SetupRendering();
+          Module1.WindowHandle_SetupRendering(mImpl.ElRoyale());
         }
       }
     }
 
     private void HandleFrontBufferAvailableChanged(object aSender, System.Windows.DependencyPropertyChangedEventArgs aArgs)
     {
-      mImpl.ElRoyale()->FrontBufferAvailable_Set((bool)aArgs.NewValue);
+      Module1.FrontBufferAvailable_Set(mImpl.ElRoyale(), (bool)aArgs.NewValue);
     }
 
     /// <summary>
@@ -118,7 +138,7 @@ namespace Render.Wpf
       {
         mResizeTimer.IsEnabled = false;
         System.Windows.Rect vRect = mImage.ToViewportRect();
-        mImpl.ElRoyale()->RenderingStarted(vRect);
+        Module1.RenderingStarted(mImpl.ElRoyale(), vRect);
       }
 
       mSizeChangedSinceLastResizeTick = false;
@@ -132,18 +152,18 @@ namespace Render.Wpf
       if (vArgs != null && (vArgs.RenderingTime != mLastRender))
       {
         mLastRender = vArgs.RenderingTime;
-        mImpl.ElRoyale()->DisplaySurface();
+        Module1.DisplaySurface(mImpl.ElRoyale());
       }
     }
 
     private void DisplaySurface()
     {
-      mImpl.ElRoyale()->DisplaySurface();
+      Module1.DisplaySurface(mImpl.ElRoyale());
     }
 
     private void DisplaySurfaceComplete()
     {
-      mImpl.ElRoyale()->DisplaySurfaceComplete();
+      Module1.DisplaySurfaceComplete(mImpl.ElRoyale());
     }
 
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]

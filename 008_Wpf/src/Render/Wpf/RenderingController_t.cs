@@ -1,4 +1,3 @@
-using Cli;
 using Render;
 using System;
 using System.Collections.Generic;
@@ -8,9 +7,20 @@ using System.Windows.Interop;
 namespace Render.Wpf
 {
 #pragma warning disable 1591
-  internal unsafe class RenderingController_t : RenderingControllerIntf_t
+  public unsafe class RenderingController_t : RenderingControllerIntf_t
   {
     public virtual event RenderingControllerIntf_t.RenderStateChangedHandler RenderStateChanged;
+
+    /// <summary>
+    /// The native controller takes the adapter over the control's image and surface and disposes
+    /// it with itself.
+    /// </summary>
+    public RenderingController_t(Direct3DControl_t aControl)
+    {
+      mImpl = new ManagedPtr_t<RenderingControllerImpl_t>(
+        Module1.CreateRenderingController(this, new DirectXAdapter_t(aControl.D3DImage, aControl.Image)),
+        &Module1.DestroyRenderingController);
+    }
 
     protected virtual void Dispose(bool aDisposing)
     {
@@ -47,7 +57,7 @@ namespace Render.Wpf
     /// </summary>
     public bool RedrawIfNeeded()
     {
-      if (!mImpl.IsNull() && mImpl.ElRoyale()->GetRenderSurface() != null
+      if (!mImpl.IsNull() && Module1.ControllerRenderer(mImpl.ElRoyale()) != null
         && RenderingState != RenderingState_t.eFatalError)
       {
         bool vRedraw = false;
@@ -56,11 +66,11 @@ namespace Render.Wpf
           vRedraw |= vRenderedLayer.NeedsRedraw;
         }
 
-        uint vHeight = mImpl.ElRoyale()->mTextureHeight;
+        uint vHeight = Module1.ControllerHeight(mImpl.ElRoyale());
         RenderingControllerImpl_t* implPtr = mImpl.ElRoyale();
-        uint vWidth = implPtr->mTextureWidth;
+        uint vWidth = Module1.ControllerWidth(implPtr);
         Rect vRect = new Rect(0.0, 0.0, vWidth, vHeight);
-        IntPtr vSurface = new System.IntPtr(mImpl.ElRoyale()->GetRenderSurface());
+        IntPtr vSurface = new System.IntPtr(Module1.ControllerRenderer(mImpl.ElRoyale()));
         if (vRedraw)
         {
           foreach (RenderedLayerIntf_t vRenderedLayer in mRenderedLayers.Values)
@@ -145,7 +155,7 @@ namespace Render.Wpf
         throw new InvalidOperationException("Rendering not initialized");
       }
       RenderingControllerImpl_t* implPtr = mImpl.ElRoyale();
-      return implPtr->mTextureWidth;
+      return Module1.ControllerWidth(implPtr);
     }
 
     public virtual uint TextureHeight()
@@ -155,7 +165,7 @@ namespace Render.Wpf
         throw new InvalidOperationException("Rendering not initialized");
       }
       RenderingControllerImpl_t* implPtr = mImpl.ElRoyale();
-      return implPtr->mTextureHeight;
+      return Module1.ControllerHeight(implPtr);
     }
 
     public virtual void SetTextureSize(uint aWidth, uint aHeight)
@@ -164,7 +174,7 @@ namespace Render.Wpf
       {
         throw new InvalidOperationException("Rendering not initialized");
       }
-      mImpl.ElRoyale()->SetTextureSize(aWidth, aHeight);
+      Module1.ResizeController(mImpl.ElRoyale(), aWidth, aHeight);
     }
 
     private readonly ManagedPtr_t<RenderingControllerImpl_t> mImpl;

@@ -1,0 +1,8 @@
+namespace Render.Wpf
+{
+  public enum RenderingState_t
+  {
+    eUninitialized,
+    eFatalError
+  }
+}
