@@ -2,6 +2,7 @@ using global::System;
 using global::System.Reflection;
 using global::System.Threading;
 using global::Cli.Infrastructure;
+using std;
 using msclr;
 
 namespace AppLifeCycle
@@ -55,6 +56,22 @@ namespace AppLifeCycle
 
         private void InternalFinalCleanup()
         {
+        }
+
+        /// <summary>
+        /// Starts the session with the program; the part starts it from Assembly.Initialize.
+        /// </summary>
+        public void Initialize()
+        {
+            mOptedOutThisSession = false;
+        }
+
+        /// <summary>
+        /// Ends the session; the part stops it from Assembly.Shutdown.
+        /// </summary>
+        public void Shutdown()
+        {
+            Dispose();
         }
 
         private AnalyticsManager_t()

@@ -5,6 +5,7 @@ using Cli.Infrastructure;
 using Windows2;
 using System.Runtime.InteropServices;
 using msclr;
+using std;
 
 namespace AppLifeCycle
 {

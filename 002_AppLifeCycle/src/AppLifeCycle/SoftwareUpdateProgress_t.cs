@@ -13,6 +13,11 @@ namespace AppLifeCycle
         private Label mLabel2;
         private Button mCancelButton;
 
+        public SoftwareUpdateProgress_t()
+        {
+            this.InitializeComponent();
+        }
+
         /// <summary>
         /// Disposing the container also disposes anything registered with it. A null container
         /// means there is nothing to release.

@@ -11,14 +11,14 @@ namespace CrtImplementationDetails
 	/// Runs registered cleanup handlers once when the app domain unloads or the process exits; the
 	/// Stack base means they run in reverse order of registration.
 	/// </summary>
-	internal class ModuleUninitializer : Stack
+	public class ModuleUninitializer : Stack
 	{
 		private static object @lock;
 
-		internal static ModuleUninitializer _ModuleUninitializer;
+		public static ModuleUninitializer _ModuleUninitializer;
 
 		[SecuritySafeCritical]
-		internal void AddHandler(EventHandler handler)
+		public void AddHandler(EventHandler handler)
 		{
 			bool lockTaken = false;
 			// Constrained regions and PrepareDelegate prepare the code ahead of time so the lock

@@ -1,0 +1,11 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Windows2
+{
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    public struct StructuredException_t
+    {
+    }
+}
