@@ -1,4 +1,4 @@
-using GalaSoft.MvvmLight;
+using Common;
 using System;
 
 namespace Velmevex.Model
@@ -6,7 +6,7 @@ namespace Velmevex.Model
     /// <summary>
     /// A music track in a project. Volume starts at 0.5 until set.
     /// </summary>
-    public class MusicTrack_t : ObservableObject
+    public class MusicTrack_t : ObservableObject_t
     {
         public const string FilePathPropertyName = "FilePath";
         public const string TitlePropertyName = "Title";

@@ -2,14 +2,13 @@ using System;
 using System.ComponentModel;
 using System.IO;
 using Common;
-using GalaSoft.MvvmLight;
 
 namespace Velmevex.Model
 {
     /// <summary>
     /// PhotoClip_t is a photo in a project.
     /// </summary>
-    public class PhotoClip_t : ObservableObject, PhotoClipIntf_t
+    public class PhotoClip_t : ObservableObject_t, PhotoClipIntf_t
     {
         /// <summary>
         /// Guid identifies this clip; MediaId is the Guid of the photo it shows.

@@ -2,14 +2,13 @@ using System;
 using System.IO;
 using Common;
 using Common.Utilities;
-using GalaSoft.MvvmLight;
 
 namespace Velmevex.Model
 {
     /// <summary>
     /// Photo_t is a photo on the computer.
     /// </summary>
-    public class Photo_t : ObservableObject, PhotoIntf_t, GpsLogAssociationIntf_t
+    public class Photo_t : ObservableObject_t, PhotoIntf_t, GpsLogAssociationIntf_t
     {
         public Guid Guid { get; private set; }
 

@@ -2,19 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 
-using Common.Tag;
 using Common.Utilities;
 
-using GalaSoft.MvvmLight;
+using Common;
 
 
 namespace Velmevex.Model
 {
     /// <summary>
     /// Imported recording with its metadata, log links, analysis flags and tags; views are notified
-    /// through MvvmLight's Set and RaisePropertyChanged.
+    /// through ObservableObject_t's Set (which also raises PropertyChanging) and RaisePropertyChanged.
     /// </summary>
-    public class RawMovie_t : ObservableObject, RawMovieIntf_t
+    public class RawMovie_t : ObservableObject_t, RawMovieIntf_t, GpsLogAssociationIntf_t
     {
         /// <summary>
         /// aAnalysisFlags and aTags must not be null, because both are enumerated here; they are

@@ -3,7 +3,7 @@ using System.IO;
 
 using Common.Utilities;
 
-using GalaSoft.MvvmLight;
+using Common;
 
 namespace Velmevex.Model
 {
@@ -11,7 +11,7 @@ namespace Velmevex.Model
     /// Trimmed, speed-adjusted clip made from a raw movie; it forwards relevant raw-movie changes
     /// as its own.
     /// </summary>
-    public class VideoClip_t : ObservableObject, VideoClipIntf_t
+    public class VideoClip_t : ObservableObject_t, VideoClipIntf_t
     {
         public VideoClip_t(Guid aGuid,
             Guid aMediaId,

@@ -13,11 +13,78 @@ namespace Velmevex.Service.Serialization
     public class ConversionService_t : ConversionServiceIntf_t
     {
         /// <summary>
+        /// The project with its clips, transitions and music in their order. Clips link to their
+        /// media through AssociateMediaWithClips.
+        /// </summary>
+        public Velmevex.Serialization.Project_t GetSerializedProject(ProjectIntf_t aProject)
+        {
+            if (aProject == null)
+            {
+                return null;
+            }
+
+            return new Velmevex.Serialization.Project_t()
+            {
+                Guid = aProject.Guid,
+                Name = aProject.Name,
+                Clips = aProject.Clips.Select(GetSerializedClip).ToList(),
+                WidgetDockFile = aProject.WidgetDockFile,
+                TimeLineScale = aProject.TimeLineScale,
+                MusicTracks = aProject.MusicTracks.Select(GetSerializedMusic).ToList(),
+                ClipTransitions = aProject.ClipTransitions.Select(GetSerializedTransition).ToList(),
+                CreationTimeUtc = aProject.CreationTimeUtc,
+                DockType3_0 = aProject.CurrentDock.Type,
+                DockFileName3_0 = aProject.CurrentDock.Filename
+            };
+        }
+
+        public ProjectIntf_t GetDeserializedProject(Velmevex.Serialization.Project_t aSerializedProject)
+        {
+            if (aSerializedProject == null)
+            {
+                return null;
+            }
+
+            var result = new MovieProject_t(aSerializedProject.Guid,
+                                            aSerializedProject.Name,
+                                            aSerializedProject.WidgetDockFile,
+                                            aSerializedProject.TimeLineScale,
+                                            aSerializedProject.CreationTimeUtc);
+
+            foreach (var c in aSerializedProject.Clips)
+            {
+                result.Clips.Add(GetDeserializedClip(c));
+            }
+            foreach (var ct in GetDeserializedTransitionList(aSerializedProject))
+            {
+                result.ClipTransitions.Add(ct);
+            }
+            foreach (var m in GetDeserializedMusicList(aSerializedProject))
+            {
+                result.MusicTracks.Add(m);
+            }
+
+            switch (aSerializedProject.DockType3_0)
+            {
+                case DockType_t.eBundledTemplate:
+                case DockType_t.eDownloadedTemplate:
+                case DockType_t.eUserCreatedTemplate:
+                    result.CurrentDock = DockInfo_t.CreateTemplateDock(aSerializedProject.DockType3_0, aSerializedProject.DockFileName3_0);
+                    break;
+                case DockType_t.eLocalChanges:
+                    result.CurrentDock = DockInfo_t.CreateUserLocalDock();
+                    break;
+            }
+
+            return result;
+        }
+
+        /// <summary>
         /// Builds the clip lookup keyed by clip Guid. A duplicate Guid makes Dictionary.Add throw,
         /// and a null entry in the project's clip list deserializes to null and throws when its
         /// Guid is read.
         /// </summary>
-        public Dictionary<Guid, ClipIntf_t> GetDeserializedClipList(Project_t aProject)
+        public Dictionary<Guid, ClipIntf_t> GetDeserializedClipList(Velmevex.Serialization.Project_t aProject)
         {
             Dictionary<Guid, ClipIntf_t> result = new Dictionary<Guid,ClipIntf_t>();
 
@@ -34,7 +101,7 @@ namespace Velmevex.Service.Serialization
         /// Keeps the project's order. A null stored track comes back as a null entry instead of
         /// being skipped.
         /// </summary>
-        public IEnumerable<Velmevex.Model.MusicTrack_t> GetDeserializedMusicList(Project_t aProject)
+        public IEnumerable<Velmevex.Model.MusicTrack_t> GetDeserializedMusicList(Velmevex.Serialization.Project_t aProject)
         {
             var musicTrackList = new List<Velmevex.Model.MusicTrack_t>();
             foreach (var m in aProject.MusicTracks)
@@ -48,7 +115,7 @@ namespace Velmevex.Service.Serialization
         /// Keeps the project's order. A null stored transition comes back as a null entry instead
         /// of being skipped.
         /// </summary>
-        public IEnumerable<Velmevex.Model.ClipTransition_t> GetDeserializedTransitionList(Project_t aProject)
+        public IEnumerable<Velmevex.Model.ClipTransition_t> GetDeserializedTransitionList(Velmevex.Serialization.Project_t aProject)
         {
             var clipTransitionList = new List<Velmevex.Model.ClipTransition_t>();
             foreach (var ct in aProject.ClipTransitions)
@@ -75,7 +142,7 @@ namespace Velmevex.Service.Serialization
 
             switch (aSerializedClip.ClipType)
             {
-                case ClipType_t.Photo:
+                case ClipType_t.ePhoto:
                     // A photo clip has no start position or volume. Only its end position is
                     // restored, and it is read as milliseconds, so 2500 becomes 2.5 seconds.
                     result = new PhotoClip_t(aSerializedClip.Guid, 
@@ -85,7 +152,7 @@ namespace Velmevex.Service.Serialization
                                              aSerializedClip.Thumbnail,
                                              TimeSpan.FromMilliseconds(aSerializedClip.EndPosition));
                     break;
-                case ClipType_t.Video:
+                case ClipType_t.eVideo:
                     result = new VideoClip_t(aSerializedClip.Guid, 
                                              aSerializedClip.RawMovieId, 
                                              aSerializedClip.ShowOverlays, 
@@ -178,7 +245,7 @@ namespace Velmevex.Service.Serialization
 
             // An out-of-range stored source number falls back to Missing instead of being cast
             // blindly to the enum.
-            VideoSource source = VideoSource.Missing;
+            VideoSource source = VideoSource.eUnknown;
             if (Enum.IsDefined(typeof(VideoSource), aSerializedVideo.Source))
             {
                 source = (VideoSource)aSerializedVideo.Source;
@@ -187,8 +254,8 @@ namespace Velmevex.Service.Serialization
             // can say with fairly high certainty that the video came from the device.
             // Some very early releases of the desktop app had a bug where it would convert the
             // source from _Device to _File just because local copies of the video existed.
-            if (source == VideoSource.Missing && !string.IsNullOrWhiteSpace(aSerializedVideo.VelmevexUuid)) {
-                source = VideoSource.Device;
+            if (source == VideoSource.eUnknown && !string.IsNullOrWhiteSpace(aSerializedVideo.VelmevexUuid)) {
+                source = VideoSource.eVelmevex;
             }
 
             // Each flag entry needs a key that parses as an int naming a defined TagSource_t and a
@@ -283,7 +350,7 @@ namespace Velmevex.Service.Serialization
                 Volume = aClip.Volume,
                 PlaybackSpeed = aClip.PlaybackSpeed.Value,
                 Thumbnail = aClip.Thumbnail,
-                ClipType = aClip is PhotoClip_t ? ClipType_t.Photo : ClipType_t.Video,
+                ClipType = aClip is PhotoClip_t ? ClipType_t.ePhoto : ClipType_t.eVideo,
                 IsMultiCam = aClip.IsMultiCam                
             };
         }
@@ -463,14 +530,14 @@ namespace Velmevex.Service.Serialization
                 return null;
             }
 
-            Velmevex.Model.RawMovieTag_t.TagType_t tagType = Velmevex.Model.RawMovieTag_t.TagType_t.Bookmark;
+            Velmevex.Model.RawMovieTag_t.TagType_t tagType = Velmevex.Model.RawMovieTag_t.TagType_t.eNone;
             // Use the new version if possible.
-            if (aSerializedTag.TagType != (int)Velmevex.Model.RawMovieTag_t.TagType_t.Bookmark && Enum.IsDefined(typeof(Velmevex.Model.RawMovieTag_t.TagType_t), aSerializedTag.TagType))
+            if (aSerializedTag.TagType != (int)Velmevex.Model.RawMovieTag_t.TagType_t.eNone && Enum.IsDefined(typeof(Velmevex.Model.RawMovieTag_t.TagType_t), aSerializedTag.TagType))
             {
                 tagType = (Velmevex.Model.RawMovieTag_t.TagType_t)aSerializedTag.TagType;
             }
             // Fallback to the old version if they have the legacy value stored.
-            else if (aSerializedTag.Type != Velmevex.Model.RawMovieTag_t.TagType_t.Bookmark)
+            else if (aSerializedTag.Type != Velmevex.Model.RawMovieTag_t.TagType_t.eNone)
             {
                 tagType = aSerializedTag.Type;
             }
@@ -502,7 +569,7 @@ namespace Velmevex.Service.Serialization
             return new Velmevex.Serialization.RawMovieTag_t()
             {
                 // Set the lagacy type setting if we actually have a legacy type.
-                Type = aTag.Type == Velmevex.Model.RawMovieTag_t.TagType_t.SimpleClip ? Velmevex.Model.RawMovieTag_t.TagType_t.SimpleClip : Velmevex.Model.RawMovieTag_t.TagType_t.Bookmark,
+                Type = aTag.Type == Velmevex.Model.RawMovieTag_t.TagType_t.eMinVideo ? Velmevex.Model.RawMovieTag_t.TagType_t.eMinVideo : Velmevex.Model.RawMovieTag_t.TagType_t.eNone,
                 TagType = (int) aTag.Type,
                 StartTime = aTag.StartTime.TotalSeconds,
                 Duration = aTag.Duration.TotalSeconds,

@@ -3,8 +3,6 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using Velmevex.Model;
 using Velmevex.Shared;
-using Velmevex.Shared.Utility;
-using Velmevex.Utility;
 
 namespace Velmevex.Service.Serialization
 {

@@ -11,6 +11,7 @@ using Xunit;
 
 namespace Velmevex.Tests.InfrastructureNetwork
 {
+    [Collection("Logger.LogFilePath")]
     public class NetworkTests
     {
         private static int FreePort()
