@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using Velmevex.Model;
@@ -18,6 +19,22 @@ namespace AnalyzerNET
         private IList<RawMovieIntf_t> mRawMovies;
         private readonly NativeProgressChangedHandler mProgressChanged;
         private readonly NativeAnalyzeEventHandler mAnalyzeEvent;
+
+        /// <summary>
+        /// Starts the native analysis of the videos; progress and each video's result come back
+        /// through ProgressChanged and AnalyzeEvent.
+        /// </summary>
+        public ManagedAnalysisService_t(IList<RawMovieIntf_t> aRawMovies)
+        {
+            mRawMovies = aRawMovies;
+            mProgressChanged = new NativeProgressChangedHandler(ReportProgress);
+            mAnalyzeEvent = new NativeAnalyzeEventHandler(raise_AnalyzeEvent);
+            mNativeService = new NativeAnalysisService(
+                aRawMovies.Select(aRawMovie => aRawMovie.FilePath).ToArray(),
+                aRawMovies.Select(aRawMovie => aRawMovie.Guid).ToArray(),
+                mProgressChanged,
+                mAnalyzeEvent);
+        }
 
         protected void raise_ProgressChanged(double value0)
         {
