@@ -1,11 +1,6 @@
 using std;
 using boost;
 using boost.detail;
-using glo = System.Windows;
-using usg = AppLifeCycle.usage;
-using @base = Cli.Infrastructure.@base;
-using win = Cli.Infrastructure.windows;
-using upd = Cli.Infrastructure.upd;
 using boost.exception_detail;
 
 internal unsafe partial class Module1

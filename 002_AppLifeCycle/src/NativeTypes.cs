@@ -22,3 +22,28 @@ internal unsafe struct MachineID_t
     [SuppressUnmanagedCodeSecurity]
     internal extern std.WideString* toStdWideString();
 }
+
+[NativeCppClass]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
+internal struct HandleHolder
+{
+}
+
+[NativeCppClass]
+[StructLayout(LayoutKind.Sequential, Size = 1)]
+internal struct type_info
+{
+}
+
+/// <summary>
+/// What bou() hands the native stop function (Module1.bfv) to shut down after the analytics
+/// manager; the native files show nothing more of it.
+/// </summary>
+[NativeCppClass]
+[StructLayout(LayoutKind.Sequential, Size = 1)]
+internal struct StopService_t
+{
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    internal extern void Shutdown();
+}

@@ -8,4 +8,10 @@ namespace Windows2
     public struct StructuredException_t
     {
     }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct RegistryKeyHandle
+    {
+    }
 }

@@ -29,4 +29,34 @@ namespace upd
     internal struct UpdatePolicy_t
     {
     }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct ServerSession_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 120)]
+    internal struct UnitFirmwareUpdate_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 108)]
+    internal struct UnitProduct_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 100)]
+    internal struct UnitRegionUpdate_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 32)]
+    internal struct UnitRegion_t
+    {
+    }
 }

@@ -11,4 +11,16 @@ namespace @base.except
     public struct Exception_t
     {
     }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 36)]
+    internal struct ExceptionBase_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct WinFileError_t
+    {
+    }
 }

@@ -19,4 +19,23 @@ namespace @base.system
         [SuppressUnmanagedCodeSecurity]
         internal extern std.WideString* SoftwareVersion();
     }
+
+    /// <summary>
+    /// A native enum: its value is handed to the Logger as an int.
+    /// </summary>
+    internal enum LogLevel
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct ResourceDataIntf_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Version_t
+    {
+    }
 }
