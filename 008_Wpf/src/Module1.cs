@@ -7,6 +7,7 @@ using System.Security;
 using System.Threading;
 using System.Windows;
 using System.Windows.Media;
+using b = CrtImplementationDetails;
 
 internal partial class Module1
 {
@@ -815,7 +816,7 @@ internal partial class Module1
         /// </summary>
         internal unsafe static ushort DetermineLanguageId()
         {
-            System.Globalization.CultureInfo currentCulture = Elsabex.Infrastructure.Resources.GetCultureInfo();
+            System.Globalization.CultureInfo currentCulture = Cli.Infrastructure.Resources.GetCultureInfo();
             if (currentCulture != null)
             {
                 ushort culture = (ushort)currentCulture.LCID;

@@ -8,4 +8,16 @@ namespace graphics
     internal struct RenderIntf_t
     {
     }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct Direct2DRenderer_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct UnsupportedDirectXOperationException_t
+    {
+    }
 }
