@@ -234,7 +234,7 @@ internal partial class Module1
             return 10;
         }
         ulong num = (uint)value;
-        return (int)(uint)((num >= 128) ? fcv((uint)value) : 1u);
+        return (int)(uint)((num >= 128) ? (uint)fcv((uint)value) : 1u);
     }
     /// <summary>
     /// Advances the read position with no check; amount must not exceed what ctv reports.
@@ -459,7 +459,7 @@ internal partial class Module1
             return 10;
         }
         ulong num = (uint)value;
-        return (int)(uint)((num >= 128) ? fcv((uint)value) : 1u);
+        return (int)(uint)((num >= 128) ? (uint)fcv((uint)value) : 1u);
     }
     internal unsafe static int cvq(long value)
     {
@@ -485,7 +485,7 @@ internal partial class Module1
     {
         uint num = (uint)(value >> 31 ^ value << 1);
         ulong num2 = num;
-        return (int)(uint)((num2 >= 128) ? fcv(num) : 1u);
+        return (int)(uint)((num2 >= 128) ? (uint)fcv(num) : 1u);
     }
     internal unsafe static int cvu(long value)
     {
@@ -498,7 +498,7 @@ internal partial class Module1
             return 10;
         }
         ulong num = (uint)value;
-        return (int)(uint)((num >= 128) ? fcv((uint)value) : 1u);
+        return (int)(uint)((num >= 128) ? (uint)fcv((uint)value) : 1u);
     }
     /// <summary>
     /// Size of a length-prefixed field body: the varint of the byte count at offset 16, plus the
@@ -697,14 +697,14 @@ internal partial class Module1
                 int num4 = *(int*)((nint)h + 16);
                 uint num5 = (uint)(num4 >> 31 ^ num4 << 1);
                 ulong num6 = num5;
-                num = (int)((uint)((num6 >= 128) ? fcv(num5) : 1u) + 1u);
+                num = (int)((uint)((num6 >= 128) ? (uint)fcv(num5) : 1u) + 1u);
             }
             if ((*(uint*)((nint)h + 8) & 2) != 0)
             {
                 int num7 = *(int*)((nint)h + 20);
                 uint num8 = (uint)(num7 >> 31 ^ num7 << 1);
                 ulong num9 = num8;
-                num = (int)((uint)((num9 >= 128) ? fcv(num8) : 1u) + num + 1u);
+                num = (int)((uint)((num9 >= 128) ? (uint)fcv(num8) : 1u) + num + 1u);
             }
         }
         ScPoint* unknownFields = (ScPoint*)((nint)h + 4);

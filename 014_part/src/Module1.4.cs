@@ -1,5 +1,5 @@
 using System;
-using VELMERIX.Proto.Common;
+using CSM.Proto.Common;
 using google.protobuf;
 using google.protobuf.@internal;
 using google.protobuf.io;
@@ -865,10 +865,10 @@ internal partial class Module1{
 
   internal static unsafe void PlaceSharedInit( Place* h ) 
   {
-    // cwd runs first when anm is still null, so name_ never receives an unfilled pointer. Every
-    // new Place shares anm as its name until one is assigned.
+    // cwd runs first when anm is still null, so loc_ never receives an unfilled pointer. Every
+    // new Place shares anm, the default point, as its location until one is assigned.
     if (((bool)(anm==null))) cwd() ;
-    h->name_=anm ;
+    h->loc_=anm ;
   }
 
   internal static unsafe void SetPlaceCachedSize( Place* h, Int32 size ) 

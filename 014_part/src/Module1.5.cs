@@ -24,7 +24,7 @@ internal partial class Module1
 				UInt32 point = (UInt32)(*(Int32*)((byte*)h + 16));
 				if (point == 0u)
 					point = (UInt32)(*(Int32*)((byte*)ani + 16));
-				Int32 size = cxc(point);
+				Int32 size = cxc((CSM.Proto.Common.ScPoint*)point);
 				// A length under 128 fits in one varint byte. Larger lengths are sized by fcv.
 				Int32 sizeLength = (UInt32)size < 128u ? 1 : fcv((UInt32)size);
 				// The embedded record costs tag + length prefix + body. A 20-byte body adds 1 + 1
@@ -295,7 +295,7 @@ internal partial class Module1
 				// instance.
 				if (point == 0u)
 					point = (UInt32)(*(Int32*)((byte*)aqe + 48));
-				Int32 size = cxc(point);
+				Int32 size = cxc((CSM.Proto.Common.ScPoint*)point);
 				Int32 sizeLength = (UInt32)size < 128u ? 1 : fcv((UInt32)size);
 				n = sizeLength + size + n + 1;
 			}

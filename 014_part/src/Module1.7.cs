@@ -184,7 +184,7 @@ internal partial class Module1
 				{
 					usedContext = (uint)(*(int*)((byte*)axo + 56));
 				}
-				int contextSize = efn(usedContext);
+				int contextSize = efn((CSM.Proto.Service.TransactionContext*)usedContext);
 				int lengthSize;
 				if ((uint)contextSize < 128)
 				{
