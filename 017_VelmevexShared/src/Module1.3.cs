@@ -39,7 +39,7 @@ internal partial class Module1
 
     internal static unsafe void InvokeBuildRawMovieTimesRequested(std.aaw* self, std.v* name, std.zp* times)
     {
-        ecm(*(int*)self).ReportBuildRawMovieTimesRequested(name, times);
+        ecm((aah*)*(int*)self).ReportBuildRawMovieTimesRequested(name, times);
     }
 
     internal static unsafe std.aaw* ForwardReporter(std.aaw* _Arg)

@@ -6,7 +6,7 @@ internal partial class Module1
   internal static unsafe void enz(std.xd* instance)
   {
     // This frees the buffer pointer held in the first word. The pointer itself is not cleared.
-    delete(*(int*)instance);
+    delete((void*)*(int*)instance);
   }
 
   internal static unsafe std.acp* eob(std.acq* instance)
@@ -64,7 +64,7 @@ internal partial class Module1
 
   internal static unsafe void eok(std.xj* instance)
   {
-    delete(*(int*)instance);
+    delete((void*)*(int*)instance);
   }
 
   /// <summary>
@@ -108,7 +108,7 @@ internal partial class Module1
 
   internal static unsafe void eos(std.acw* instance)
   {
-    delete(*(int*)instance);
+    delete((void*)*(int*)instance);
   }
 
   internal static unsafe std.acy** eot(std.acy* _Pnode)
@@ -1126,7 +1126,7 @@ internal partial class Module1
   internal static unsafe void euy(std.yx* instance)
   {
     gmz((std._Container_base12*)instance);
-    delete(*(int*)instance);
+    delete((void*)*(int*)instance);
     *(int*)instance = 0;
   }
 

@@ -32,4 +32,13 @@ namespace VelmevexShared
     internal struct NativeFileActionStack_t
     {
     }
+
+    namespace h.__l3
+    {
+        [NativeCppClass]
+        [StructLayout(LayoutKind.Sequential, Size = 4)]
+        internal struct aag
+        {
+        }
+    }
 }

@@ -8,5 +8,46 @@ namespace telemetry
     [StructLayout(LayoutKind.Sequential, Size = 1)]
     public struct TelemetryIntf_t
     {
+        [NativeCppClass]
+        [StructLayout(LayoutKind.Sequential, Size = 8)]
+        internal struct DataFindings_t
+        {
+        }
+
+        [NativeCppClass]
+        [StructLayout(LayoutKind.Sequential, Size = 28)]
+        internal struct DataRecord_t
+        {
+        }
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct LapIntf_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Lap_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct LapsData_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 40)]
+    internal struct Telemetry_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct Type_t
+    {
     }
 }

@@ -9,4 +9,22 @@ namespace vrb
     public struct MovieTimedPolyline_t
     {
     }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 48)]
+    internal struct LatsLonsJson_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct MultiCamIndex_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 40)]
+    internal struct RawMovieTime_t
+    {
+    }
 }
