@@ -547,14 +547,6 @@ internal unsafe partial class Module1 {
         delete(*(void**)storage);
     }
 
-    internal static void* DisposeDesktopTimeLine(video.DesktopTimeLineController_t* controller, uint flags) {
-        pkl(controller);
-        if ((flags & 1u) != 0u) {
-            delete((void*)controller);
-        }
-        return (void*)controller;
-    }
-
     internal static std.IteratorAdapter* CopyValue(std.ConstIterator* iterator, std.IteratorAdapter* target) {
         *(int*)target = *(int*)iterator;
         return target;

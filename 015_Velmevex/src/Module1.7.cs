@@ -516,10 +516,6 @@ internal partial class Module1 {
         return *((sbyte*)state)!=0;
     }
 
-    internal static global::Velmevex.View.TimeLine.Notifications_t GetNotifications() {
-        return global::Velmevex.View.TimeLine.Notifications_t.Instance;
-    }
-
     /// <summary>
     /// The handle is two 32-bit words: the object pointer at offset 0 and the reference-count block
     /// at offset 4. Both are zeroed so the handle starts empty.
@@ -1022,18 +1018,6 @@ internal partial class Module1 {
 
     internal static unsafe uint GetNewProjectIndex(video.ProjectIndexChangedNotificationInfo_t* self) {
         return *((uint*)((byte*)self + 36));
-    }
-
-    /// <summary>
-    /// Byte 12 of the listener is the enabled flag: 1 turns it on, and DisableNotifications writes
-    /// 0.
-    /// </summary>
-    internal static unsafe void EnableNotifications(global::Velmevex.View.TimeLine.NotificationsListener_t* self) {
-        *((sbyte*)self + 12) = 1;
-    }
-
-    internal static unsafe void DisableNotifications(global::Velmevex.View.TimeLine.NotificationsListener_t* self) {
-        *((sbyte*)self + 12) = 0;
     }
 
     /// <summary>

@@ -1070,11 +1070,6 @@ internal partial class Module1
         GetNotifications().Unmute();
     }
 
-    internal static Velmevex.View.TimeLine.Controller_t GetTimeLineController()
-    {
-        return Velmevex.View.TimeLine.Controller_t.Instance;
-    }
-
     internal static unsafe void FreeMemoryBlock(@base.memory.MemoryBlockPtrA* self)
     {
         uint rep = *(uint*)((byte*)self + 4);

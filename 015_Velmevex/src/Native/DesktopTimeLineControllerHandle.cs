@@ -50,6 +50,54 @@ internal partial class DesktopTimeLineControllerHandle : IDisposable
 		Reset(null);
 	}
 
+	public unsafe DesktopTimeLineController_t* Value
+	{
+		get { return mPtr; }
+	}
+
+	public static unsafe DesktopTimeLineController_t* op_PointerDereference(DesktopTimeLineControllerHandle aHandle)
+	{
+		return aHandle.mPtr;
+	}
+
+	/// <summary>
+	/// Takes aPtr and deletes the native timeline held before, unless it is the same one.
+	/// </summary>
+	public unsafe void Reset(DesktopTimeLineController_t* aPtr)
+	{
+		DesktopTimeLineController_t* lOld = mPtr;
+		if (lOld != aPtr)
+		{
+			mPtr = aPtr;
+			if (lOld != null && lOld != mcFinalizedPtr)
+			{
+				Module1.DisposeDesktopTimeLine(lOld, 1u);
+			}
+		}
+	}
+
+	private void pnq()
+	{
+		Reset();
+	}
+
+	/// <summary>
+	/// The finalizer's path: the timeline is deleted and the handle marked as finalized.
+	/// </summary>
+	private unsafe void pnr()
+	{
+		Reset((DesktopTimeLineController_t*)mcFinalizedPtr);
+	}
+
+	/// <summary>
+	/// The two values op_Implicit reports: a non-null string for a held pointer, null for none.
+	/// </summary>
+	private static class _detail_class
+	{
+		internal static readonly string _safe_true = string.Empty;
+		internal static readonly string _safe_false = null;
+	}
+
 	[SpecialName]
 	public unsafe string op_Implicit()
 	{

@@ -47,6 +47,37 @@ internal partial class DesktopTimeLineControllerSlaveHandle : IDisposable
 	{
 		Reset(null);
 	}
+
+	public static unsafe DesktopTimeLineControllerSlave_t* op_PointerDereference(DesktopTimeLineControllerSlaveHandle aHandle)
+	{
+		return aHandle.mPtr;
+	}
+
+	/// <summary>
+	/// Takes aPtr and deletes the slave held before, unless it is the same one.
+	/// </summary>
+	public unsafe void Reset(DesktopTimeLineControllerSlave_t* aPtr)
+	{
+		DesktopTimeLineControllerSlave_t* lOld = mPtr;
+		if (lOld != aPtr)
+		{
+			mPtr = aPtr;
+			if (lOld != null && lOld != mcFinalizedPtr)
+			{
+				Module1.DisposeDesktopTimeLineControllerSlave(lOld, 1u);
+			}
+		}
+	}
+
+	private void pnu()
+	{
+		Reset();
+	}
+
+	private unsafe void pnv()
+	{
+		Reset((DesktopTimeLineControllerSlave_t*)mcFinalizedPtr);
+	}
 }
 }
 
@@ -93,6 +124,37 @@ internal partial class NotificationsListenerHandle : IDisposable
 	public unsafe void Reset()
 	{
 		Reset(null);
+	}
+
+	public unsafe NotificationsListener_t* op_MemberSelection()
+	{
+		return mPtr;
+	}
+
+	/// <summary>
+	/// Takes aPtr and deletes the listener held before, unless it is the same one.
+	/// </summary>
+	public unsafe void Reset(NotificationsListener_t* aPtr)
+	{
+		NotificationsListener_t* lOld = mPtr;
+		if (lOld != aPtr)
+		{
+			mPtr = aPtr;
+			if (lOld != null && lOld != mcFinalizedPtr)
+			{
+				Module1.DisposeNotificationsListener(lOld, 1u);
+			}
+		}
+	}
+
+	private void pnw()
+	{
+		Reset();
+	}
+
+	private unsafe void pnx()
+	{
+		Reset((NotificationsListener_t*)mcFinalizedPtr);
 	}
 }
 }

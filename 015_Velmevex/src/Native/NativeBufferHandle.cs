@@ -122,6 +122,24 @@ internal partial class NativeBufferHandle : IDisposable
 		}
 	}
 
+	/// <summary>
+	/// The native project the held shared pointer points to, null when none is held.
+	/// </summary>
+	public static unsafe video.Project_t* op_PointerDereference(NativeBufferHandle aHandle)
+	{
+		return (aHandle.mPtr != null) ? *(video.Project_t**)aHandle.mPtr : null;
+	}
+
+	private void pnm()
+	{
+		Reset();
+	}
+
+	private void pnn()
+	{
+		Reset();
+	}
+
 	[SpecialName]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public unsafe bool op_LogicalNot()

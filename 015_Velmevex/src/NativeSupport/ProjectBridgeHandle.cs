@@ -121,5 +121,13 @@ namespace NativeSupport {
 			    m_handle = _new_ptr ;
 			}
         }
+
+        /// <summary>
+        /// The two values op_Implicit reports: a non-null string for a held bridge, null for none.
+        /// </summary>
+        private static class _detail_class {
+			internal static readonly string _safe_true = string.Empty;
+			internal static readonly string _safe_false = null;
+        }
         }
 }

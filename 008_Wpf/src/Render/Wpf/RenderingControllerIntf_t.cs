@@ -22,5 +22,10 @@ namespace Render.Wpf
     uint TextureHeight();
 
     void SetTextureSize(uint aWidth, uint aHeight);
+
+    /// <summary>
+    /// The controller's idle-time rendering, for shutting it down explicitly before Dispose.
+    /// </summary>
+    Idle Idle { get; }
   }
 }

@@ -7,7 +7,7 @@ using System.Windows.Interop;
 namespace Render.Wpf
 {
 #pragma warning disable 1591
-  public unsafe class RenderingController_t : RenderingControllerIntf_t
+  public unsafe class RenderingController_t : RenderingControllerIntf_t, ITimerIntf_t
   {
     public virtual event RenderingControllerIntf_t.RenderStateChangedHandler RenderStateChanged;
 
@@ -175,6 +175,23 @@ namespace Render.Wpf
         throw new InvalidOperationException("Rendering not initialized");
       }
       Module1.ResizeController(mImpl.ElRoyale(), aWidth, aHeight);
+    }
+
+    /// <summary>
+    /// The controller is its own idle timer: removing it drops the layers. Shutting idle down
+    /// releases the native controller, after which the texture members throw.
+    /// </summary>
+    public virtual Idle Idle
+    {
+      get
+      {
+        return new Idle(this, mImpl.Dispose);
+      }
+    }
+
+    void ITimerIntf_t.Remove()
+    {
+      Clear();
     }
 
     private readonly ManagedPtr_t<RenderingControllerImpl_t> mImpl;

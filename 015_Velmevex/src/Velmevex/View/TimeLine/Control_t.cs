@@ -319,7 +319,7 @@ namespace Velmevex.View.TimeLine
         protected override void OnMouseUp(System.Windows.Input.MouseButtonEventArgs aArgs)
         {
             Keyboard.Focus(this);
-            base.OnMouseLeave(aArgs);
+            base.OnMouseUp(aArgs);
         }
 
         #region Data members
@@ -642,6 +642,21 @@ namespace Velmevex.View.TimeLine
         }
 
         /// <summary>
+        /// The wrappers start empty; SetupRendering fills them once the control is loaded. A click
+        /// gives the control the keyboard focus (OnMouseUp), so it is focusable.
+        /// </summary>
+        public Control_t()
+        {
+            mRenderingController = new ComObjectWrapper<RenderingControllerIntf_t>();
+            mRenderingCoordinator = new ComObjectWrapper<RenderingCoordinator_t>();
+            Focusable = true;
+
+            Loaded += new RoutedEventHandler(HandleLoaded);
+            Unloaded += new RoutedEventHandler(HandleUnloaded);
+            MainWindowClosed.Completed += new System.EventHandler(HandleMainWindowClosed);
+        }
+
+        /// <summary>
         /// Teardown order matters here. Idle and its Timer are fetched before TearDownRendering,
         /// while the rendering controller is still live. The timer is removed and idle shut down
         /// only after the layer and notifications are gone. The nested finally blocks make sure the
@@ -708,6 +723,36 @@ namespace Velmevex.View.TimeLine
         #region Private Interface
 
         #region Methods
+
+        /// <summary>
+        /// The counterpart of TearDownRendering. The rendering controller is made on the first
+        /// load and kept; the coordinator, its one layer, draws through the timeline controller on
+        /// that controller's render timer. The timeline controller then takes this control's input
+        /// and, once there is a project, its data.
+        /// </summary>
+        private unsafe void SetupRendering()
+        {
+            if (mRenderingController.get() == null)
+            {
+                mRenderingController.reset(new RenderingController_t(this));
+            }
+
+            Controller_t aController = Module1.GetTimeLineController();
+            mRenderingCoordinator.reset(new RenderingCoordinator_t(aController.RenderTimer,
+                new RenderingCoordinator_t.RenderFunc_t(aController.Render)));
+            mRenderingController.op_MemberSelection()
+                .AddOrReplaceLayer(0, mRenderingCoordinator.get());
+
+            aController.InitializeUserInput(this);
+            RegisterForNotifications();
+            mRenderingInitialized = true;
+
+            if (Project != null)
+            {
+                aController.InitializeData(Project);
+                InitializeViewPort();
+            }
+        }
 
         /// <summary>
         /// This can run more than once, from Unloaded, from main-window close and from Dispose. The
@@ -1174,6 +1219,19 @@ namespace Velmevex.View.TimeLine
             {
                 System.TimeSpan aTime = aArgs.Time;
                 PreviewTime = aTime;
+            }
+        }
+
+        /// <summary>
+        /// A photo clip opens the photo menu, any other clip the video menu.
+        /// </summary>
+        private void HandleShowClipContextMenu(object aSender, ClipEventArgs_t aArgs)
+        {
+            System.Windows.Controls.ContextMenu aMenu
+                = Module1.GetTimeLineController().GetClip(aArgs) is PhotoClipIntf_t ? PhotoContextMenu : VideoContextMenu;
+            if (aMenu != null)
+            {
+                aMenu.IsOpen = true;
             }
         }
 

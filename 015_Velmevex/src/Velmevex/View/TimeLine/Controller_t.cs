@@ -13,6 +13,22 @@ namespace Velmevex.View.TimeLine
     {
         public event EventHandler ProjectChanged;
 
+        /// <summary>
+        /// Starts with no project. Edits of a project are gathered for mProjectChangeDelay before
+        /// its native copy is rebuilt once.
+        /// </summary>
+        public ProjectBridge_t()
+        {
+            mNativeProject = new NativeBufferHandle();
+            mRawMovieFiles = new Dictionary<Guid, Native.Movie_t>();
+            mPhotoFiles = new Dictionary<Guid, Native.Photo_t>();
+            mAudioFiles = new Dictionary<string, Native.Audio_t>();
+            mProjectChangeDelay = TimeSpan.FromMilliseconds(200);
+            mProjectChangeTimer = new System.Windows.Threading.DispatcherTimer();
+            mProjectChangeTimer.Interval = mProjectChangeDelay;
+            mProjectChangeTimer.Tick += HandleProjectChangeTimerTick;
+        }
+
         public void SetProject(ProjectIntf_t aProject)
         {
             // Stopping first keeps a rebuild queued for the old project from firing after the
@@ -102,6 +118,85 @@ namespace Velmevex.View.TimeLine
         private void ClearAudioFiles(IEnumerable<MusicTrack_t> aMusicTracks)
         {
             Cli.Infrastructure.Collections.Erase(mAudioFiles);
+        }
+
+        /// <summary>
+        /// Gives each movie, photo and music file of the project its native metadata, once per
+        /// file (two clips of one movie share it), and follows the changes of the movies and
+        /// photos. The project is then converted with these files into aProjectIntf.
+        /// </summary>
+        private unsafe void ConvertFullProject(ref NativeBufferHandle aProjectIntf, ProjectIntf_t aProject)
+        {
+            foreach (var clip in aProject.Clips)
+            {
+                if (clip is VideoClipIntf_t video_clip)
+                {
+                    if (!mRawMovieFiles.ContainsKey(video_clip.RawMovie.Guid))
+                    {
+                        var movie = new Native.Movie_t();
+                        mRawMovieFiles.Add(video_clip.RawMovie.Guid, movie);
+                        Module1.ConvertMovie(video_clip.RawMovie, Native.Movie_t.op_PointerDereference(movie));
+                        video_clip.RawMovie.PropertyChanged += HandleRawMoviePropertyChanged;
+                    }
+                }
+                else if (clip is PhotoClipIntf_t photo_clip)
+                {
+                    if (!mPhotoFiles.ContainsKey(photo_clip.Photo.Guid))
+                    {
+                        var photo = new Native.Photo_t();
+                        mPhotoFiles.Add(photo_clip.Photo.Guid, photo);
+                        Module1.ConvertPhoto(photo_clip.Photo, Native.Photo_t.op_PointerDereference(photo));
+                        photo_clip.Photo.PropertyChanged += HandlePhotoPropertyChanged;
+                    }
+                }
+            }
+
+            foreach (var music_track in aProject.MusicTracks)
+            {
+                if (!mAudioFiles.ContainsKey(music_track.FilePath))
+                {
+                    var audio = new Native.Audio_t();
+                    mAudioFiles.Add(music_track.FilePath, audio);
+                    Module1.ConvertAudio(music_track, Native.Audio_t.op_PointerDereference(audio));
+                }
+            }
+
+            std.ProjectHandle project;
+            Module1.ConvertProject(&project, aProject, mRawMovieFiles, mPhotoFiles, mAudioFiles);
+            aProjectIntf = new NativeBufferHandle(&project);
+
+            // The handle took its own reference; the local one is released.
+            uint count = *(uint*)((byte*)&project + 4);
+            if (count != 0)
+            {
+                Module1.fml(count);
+            }
+        }
+
+        /// <summary>
+        /// Replaces the native copy with a new conversion of the managed project.
+        /// </summary>
+        private void RebuildProject()
+        {
+            NativeBufferHandle project_intf = default(NativeBufferHandle);
+            ConvertFullProject(ref project_intf, mManagedProject);
+            try
+            {
+                mNativeProject.op_Assign(project_intf);
+            }
+            finally
+            {
+                project_intf.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Lets go of the project, its files and its native copy, and of the timer for good.
+        /// </summary>
+        private void OnDispose()
+        {
+            SetProject(null);
+            mProjectChangeTimer.Tick -= HandleProjectChangeTimerTick;
         }
 
         private void OnProjectChanged()
@@ -240,6 +335,29 @@ namespace Velmevex.View.TimeLine
         private bool mDragging;
         private bool mMouseOutsideView;
         private TimeSpan mCurrentTime;
+        private readonly RenderTimer_t mRenderTimer;
+
+        /// <summary>
+        /// Both handles start empty: InitializeData fills them and Shutdown empties them again.
+        /// </summary>
+        private Controller_t()
+        {
+            mTimeLineRenderer = new DesktopTimeLineControllerHandle();
+            mProjectBridge = new ProjectBridgeHandle();
+            mRenderTimer = new RenderTimer_t();
+        }
+
+        /// <summary>
+        /// The timer of the native timeline's animations, which it starts and reads the time
+        /// between ticks from; the control's rendering coordinator redraws on each tick.
+        /// </summary>
+        public RenderTimer_t RenderTimer
+        {
+            get
+            {
+                return mRenderTimer;
+            }
+        }
 
         /// <summary>
         /// Lazily created singleton. The second null check inside the lock stops two threads that
@@ -320,6 +438,24 @@ namespace Velmevex.View.TimeLine
         {
         }
 
+        /// <summary>
+        /// Creates the native timeline with its slave, then the bridge giving it the native copy of
+        /// aProject (through HandleProjectContentChanged), the listener of its changes to that
+        /// project and the selection handlers. Shutdown undoes each of these.
+        /// </summary>
+        public void InitializeData(ProjectIntf_t aProject)
+        {
+            mProject = aProject;
+            mTimeLineRenderer.Reset(Module1.CreateDesktopTimeLineController(Module1.GetNotifications().InitializeSlave(), mRenderTimer));
+
+            mProjectBridge.reset(new ProjectBridge_t());
+            mProjectBridge.GetHandle().ProjectChanged += HandleProjectContentChanged;
+            mProjectBridge.GetHandle().SetProject(aProject);
+
+            Module1.GetNotifications().InitializeNotifications(mTimeLineRenderer.Value, mProjectBridge.GetHandle().NativeProject->Id());
+            RegisterForNotifications();
+        }
+
         public void InitializeUserInput(UIElement aControl)
         {
             mUIElement = aControl;
@@ -381,6 +517,50 @@ namespace Velmevex.View.TimeLine
             }
         }
 
+        public void SetSize(Size aSize)
+        {
+            if (mTimeLineRenderer.Value != null)
+            {
+                mTimeLineRenderer.Value->SetSize(aSize.Width, aSize.Height);
+            }
+        }
+
+        /// <summary>
+        /// The timeline follows an outside drag, such as media from the library, to show where it
+        /// would be inserted.
+        /// </summary>
+        public void ExternalDragOver(Point aPoint)
+        {
+            if (mTimeLineRenderer.Value != null)
+            {
+                mTimeLineRenderer.Value->ExternalDragOver(aPoint.X, aPoint.Y);
+            }
+        }
+
+        /// <summary>
+        /// Ends the outside drag and returns the clip index a drop at aPoint inserts at; 0 while no
+        /// renderer exists.
+        /// </summary>
+        public int CompleteExternalDragOver(Point aPoint)
+        {
+            if (mTimeLineRenderer.Value != null)
+            {
+                return mTimeLineRenderer.Value->CompleteExternalDragOver(aPoint.X, aPoint.Y);
+            }
+            return 0;
+        }
+
+        /// <summary>
+        /// The coordinator's render function: draws aRect of the timeline with aRenderer.
+        /// </summary>
+        public void Render(graphics.RenderIntf_t* aRenderer, Rect aRect)
+        {
+            if (mTimeLineRenderer.Value != null)
+            {
+                mTimeLineRenderer.Value->Draw(aRenderer, aRect.X, aRect.Y, aRect.Width, aRect.Height);
+            }
+        }
+
         public double GetContentWidth()
         {
             if (mTimeLineRenderer.Value != null)
@@ -408,6 +588,14 @@ namespace Velmevex.View.TimeLine
                 return mProject.Clips[aIndex];
             }
             return null;
+        }
+
+        /// <summary>
+        /// The managed clip of the native one: the native copy keeps the managed project's order.
+        /// </summary>
+        public ClipIntf_t GetClip(ClipEventArgs_t aArgs)
+        {
+            return GetClip(mProjectBridge.GetHandle().NativeProject->IndexOf(aArgs.Clip));
         }
 
         public MusicTrack_t GetMusicTrack(int aIndex)
@@ -479,6 +667,79 @@ namespace Velmevex.View.TimeLine
             }
         }
 
+        /// <summary>
+        /// Shows the managed selection on the native timeline by its kind and its index in its
+        /// list; a title by the index of the clip it overlaps, where the timeline shows it. Nothing
+        /// selected gives -1.
+        /// </summary>
+        private void SetSelection()
+        {
+            if (mTimeLineRenderer.Value != null)
+            {
+                int lIndex;
+                switch (mSelectedObject.Type)
+                {
+                    case SelectedObject_t.SelectionType_t.eClip:
+                    case SelectedObject_t.SelectionType_t.eMotionMetrix:
+                        lIndex = mProject.Clips.IndexOf(mSelectedObject.Clip);
+                        break;
+                    case SelectedObject_t.SelectionType_t.eClipTransition:
+                        lIndex = mProject.ClipTransitions.IndexOf(mSelectedObject.ClipTransition);
+                        break;
+                    case SelectedObject_t.SelectionType_t.eMusicTrack:
+                        lIndex = mProject.MusicTracks.IndexOf(mSelectedObject.MusicTrack);
+                        break;
+                    case SelectedObject_t.SelectionType_t.eTitle:
+                        lIndex = mProject.Clips.IndexOf(mProject.GetFirstOverlappingClip(mSelectedObject.Title));
+                        break;
+                    default:
+                        lIndex = -1;
+                        break;
+                }
+                mTimeLineRenderer.Value->SetSelection((int)mSelectedObject.Type, lIndex);
+            }
+        }
+
+        /// <summary>
+        /// The bridge has a new native copy of the project, set or rebuilt: the timeline shows it.
+        /// </summary>
+        private void HandleProjectContentChanged(object aSender, EventArgs aArgs)
+        {
+            if (mTimeLineRenderer.Value != null)
+            {
+                mTimeLineRenderer.Value->SetProject(((ProjectBridge_t)aSender).NativeProject);
+            }
+        }
+
+        private void HandleSelectClip(object aSender, ClipEventArgs_t aArgs)
+        {
+            mSelectedObject.Clip = GetClip(aArgs);
+        }
+
+        private void HandleSelectMusic(object aSender, MusicEventArgs_t aArgs)
+        {
+            mSelectedObject.MusicTrack = GetMusicTrack(mProjectBridge.GetHandle().NativeProject->IndexOf(aArgs.Music));
+        }
+
+        private void HandleSelectClipTransition(object aSender, ClipTransitionEventArgs_t aArgs)
+        {
+            mSelectedObject.ClipTransition = mProject.ClipTransitions[mProjectBridge.GetHandle().NativeProject->IndexOf(aArgs.ClipTransition)];
+        }
+
+        private void HandleSelectMotionMetrix(object aSender, ClipEventArgs_t aArgs)
+        {
+            mSelectedObject.MotionMetrix = GetClip(aArgs);
+        }
+
+        /// <summary>
+        /// The timeline shows a title on the clip it overlaps, so the clip's first overlapping
+        /// title is selected.
+        /// </summary>
+        private void HandleSelectTitle(object aSender, ClipEventArgs_t aArgs)
+        {
+            mSelectedObject.Title = mProject.GetFirstOverlappingTitle(GetClip(aArgs));
+        }
+
         private void HandleClearSelection(object aSender, EventArgs aArgs)
         {
             mSelectedObject.Clear();
@@ -499,6 +760,46 @@ namespace Velmevex.View.TimeLine
             if (mTimeLineRenderer.Value != null)
             {
                 mTimeLineRenderer.Value->StopScrolling();
+            }
+        }
+
+        /// <summary>
+        /// The mouse handlers give the native timeline the pointer in this control's coordinates,
+        /// which are the timeline's: the control is as large as its content.
+        /// </summary>
+        private void HandleMouseMove(object aSender, System.Windows.Input.MouseEventArgs aArgs)
+        {
+            if (mTimeLineRenderer.Value != null)
+            {
+                Point lPosition = aArgs.GetPosition(mUIElement);
+                mTimeLineRenderer.Value->MouseMove(lPosition.X, lPosition.Y);
+            }
+        }
+
+        private void HandleMouseLeftButtonDown(object aSender, System.Windows.Input.MouseButtonEventArgs aArgs)
+        {
+            if (mTimeLineRenderer.Value != null)
+            {
+                Point lPosition = aArgs.GetPosition(mUIElement);
+                mTimeLineRenderer.Value->MouseLeftButtonDown(lPosition.X, lPosition.Y);
+            }
+        }
+
+        private void HandleMouseLeftButtonUp(object aSender, System.Windows.Input.MouseButtonEventArgs aArgs)
+        {
+            if (mTimeLineRenderer.Value != null)
+            {
+                Point lPosition = aArgs.GetPosition(mUIElement);
+                mTimeLineRenderer.Value->MouseLeftButtonUp(lPosition.X, lPosition.Y);
+            }
+        }
+
+        private void HandleMouseRightButtonDown(object aSender, System.Windows.Input.MouseButtonEventArgs aArgs)
+        {
+            if (mTimeLineRenderer.Value != null)
+            {
+                Point lPosition = aArgs.GetPosition(mUIElement);
+                mTimeLineRenderer.Value->MouseRightButtonDown(lPosition.X, lPosition.Y);
             }
         }
 

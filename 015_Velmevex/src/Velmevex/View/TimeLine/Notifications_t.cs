@@ -1,5 +1,4 @@
 using System;
-using Velmevex.Model.TimeLine;
 using System.Windows;
 
 namespace Velmevex.View.TimeLine
@@ -68,6 +67,16 @@ namespace Velmevex.View.TimeLine
         private readonly Native.NotificationsListenerHandle mNotifications;
 
         /// <summary>
+        /// Both handles start empty: Controller_t.InitializeData fills them through InitializeSlave
+        /// and InitializeNotifications.
+        /// </summary>
+        private Notifications_t()
+        {
+            mSlave = new Native.DesktopTimeLineControllerSlaveHandle();
+            mNotifications = new Native.NotificationsListenerHandle();
+        }
+
+        /// <summary>
         /// Erzeugt das Slaveobjekt, das die native C++ TimeLineController Instanz ansteuert
         /// </summary>
         public unsafe video.DesktopTimeLineControllerSlaveIntf_t* InitializeSlave()
@@ -133,12 +142,12 @@ namespace Velmevex.View.TimeLine
 
         public unsafe void Mute()
         {
-            Module1.EnableNotifications(mNotifications.op_MemberSelection());
+            Module1.DisableNotifications(mNotifications.op_MemberSelection());
         }
 
         public unsafe void Unmute()
         {
-            Module1.DisableNotifications(mNotifications.op_MemberSelection());
+            Module1.EnableNotifications(mNotifications.op_MemberSelection());
         }
 
         /// <summary>
@@ -246,6 +255,20 @@ namespace Velmevex.View.TimeLine
         {
             MusicEventHandler_t lEvent = this.ShowMusicContextMenu;
             MusicEventArgs_t lEventArgs = new MusicEventArgs_t(aMusic);
+
+            if (null != lEvent)
+            {
+                lEvent(this, lEventArgs);
+            }
+        }
+
+        /// <summary>
+        /// The tag is passed on by its Uuid, which the photo tag commands take.
+        /// </summary>
+        public virtual unsafe void ShowContextMenuForTagCallback(video.Tag_t* aTag)
+        {
+            UuidEventHandler_t lEvent = this.ShowPhotoTagContextMenu;
+            UuidEventArgs_t lEventArgs = new UuidEventArgs_t(Module1.fao(aTag->Uuid()));
 
             if (null != lEvent)
             {

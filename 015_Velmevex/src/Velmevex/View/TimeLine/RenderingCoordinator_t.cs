@@ -6,6 +6,49 @@ namespace Velmevex.View.TimeLine
 {
     partial class RenderingCoordinator_t : RenderedLayerIntf_t, IDisposable
     {
+        /// <summary>
+        /// The timeline is drawn by aRenderFunc; each tick of aRenderTimer, the timer of its
+        /// animations, asks for a redraw. The texture may still hold an earlier picture, so the
+        /// first frame is drawn before anything is dirty.
+        /// </summary>
+        public RenderingCoordinator_t(RenderTimer_t aRenderTimer, RenderFunc_t aRenderFunc)
+        {
+            mRenderTimer = aRenderTimer;
+            mRenderFunc = aRenderFunc;
+            mScreenClearPending = true;
+            mRenderTimer.RenderTimeout += HandleRenderTimeout;
+        }
+
+        /// <summary>
+        /// Stops the ticks and drops the render function, so a later Draw draws nothing.
+        /// </summary>
+        public void ReleaseResources()
+        {
+            if (mRenderTimer != null)
+            {
+                mRenderTimer.RenderTimeout -= HandleRenderTimeout;
+                mRenderTimer = null;
+            }
+            mRenderFunc = null;
+        }
+
+        /// <summary>
+        /// The texture shows the visible part of the timeline, which starts at Translation, so the
+        /// render function is given that part: texture 800 by 100 at translation (300, 0) draws
+        /// the timeline from 300 to 1100.
+        /// </summary>
+        public virtual unsafe void Draw(Rect aRect, IntPtr aRenderSurface)
+        {
+            mIsDirty = false;
+            mScreenClearPending = false;
+            RenderFunc_t lRenderFunc = mRenderFunc;
+            if (lRenderFunc != null)
+            {
+                Rect lVisibleRect = new Rect(aRect.X + mTranslation.Width, aRect.Y + mTranslation.Height, aRect.Width, aRect.Height);
+                lRenderFunc((graphics.RenderIntf_t*)aRenderSurface.ToPointer(), lVisibleRect);
+            }
+        }
+
         public void SetDirty()
         {
             mIsDirty = true;
@@ -73,6 +116,7 @@ namespace Velmevex.View.TimeLine
         private bool mIsDirty;
         private Size mTranslation;
         private RenderFunc_t mRenderFunc;
+        private RenderTimer_t mRenderTimer;
 
         public unsafe delegate void RenderFunc_t(graphics.RenderIntf_t* aRenderer, Rect aRect);
     };
