@@ -37,38 +37,6 @@ internal partial class Module1
     {
     }
 
-    internal unsafe static void* DisposeUa(NativeBlockA* self, uint flags)
-    {
-        // Offset 4 holds the reference-count block. Zero means nothing is shared, and dot is
-        // called only when it is set.
-        uint num = (uint)(*(int*)((byte*)self + 4));
-        if (num != 0U)
-        {
-            dot(num);
-        }
-        // Bit 0 of flags decides whether the object's own memory is freed as well. self is
-        // returned either way.
-        if ((flags & 1U) != 0U)
-        {
-            delete((void*)self);
-        }
-        return (void*)self;
-    }
-
-    internal unsafe static void* DisposeUb(NativeBlockB* self, uint flags)
-    {
-        uint num = (uint)(*(int*)((byte*)self + 4));
-        if (num != 0U)
-        {
-            dot(num);
-        }
-        if ((flags & 1U) != 0U)
-        {
-            delete((void*)self);
-        }
-        return (void*)self;
-    }
-
     internal unsafe static void ReleaseZa(NodeShell* self)
     {
         delete((void*)*(int*)self);

@@ -11,56 +11,6 @@ internal partial class Module1
     internal static unsafe float* GetTextMargin(TextComponent_t* e) => (float*)((byte*)e + 196);
 
     /// <summary>
-    /// Names match ordinally and case-sensitively. Only the first matching entry is removed.
-    /// </summary>
-    internal static void RemoveWidgetFonts(List<string> aInstalledFonts, Dictionary<string, Font_t> aWidgetFonts)
-    {
-        foreach (KeyValuePair<string, Font_t> aWidgetFont in aWidgetFonts)
-        {
-            if (aInstalledFonts.Contains(aWidgetFont.Key))
-            {
-                aInstalledFonts.Remove(aWidgetFont.Key);
-            }
-        }
-    }
-
-    /// <summary>
-    /// Returns the shareable fonts plus every installed family, sorted by Font_t's own ordering. A
-    /// widget font replaces an installed family with the same name. List.Sort throws
-    /// InvalidOperationException if Font_t gives no default comparison.
-    /// </summary>
-    internal static List<Font_t> GetAvailableFonts(List<Font_t> aShareableFonts, Dictionary<string, Font_t> aWidgetFonts)
-    {
-        var list = new List<Font_t>((IEnumerable<Font_t>)aShareableFonts);
-        InstalledFontCollection installedFontCollection = new InstalledFontCollection();
-        List<string> list2 = new List<string>();
-        foreach (var fontFamily in installedFontCollection.Families)
-        {
-            list2.Add(fontFamily.Name);
-        }
-
-        // Widget font names are dropped from the installed list first, so a name is not added
-        // twice when the widget fonts are appended below. aWidgetFonts must not be null at this
-        // point, because RemoveWidgetFonts enumerates it.
-        Module1.RemoveWidgetFonts(list2, aWidgetFonts);
-        foreach (var item in list2)
-        {
-            list.Add(new Font_t(item));
-        }
-
-        if (aWidgetFonts != null && aWidgetFonts.Count > 0)
-        {
-            foreach (KeyValuePair<string, Font_t> aWidgetFont in aWidgetFonts)
-            {
-                list.Add(aWidgetFont.Value);
-            }
-        }
-
-        list.Sort();
-        return list;
-    }
-
-    /// <summary>
     /// Writes three doubles: start at offset 0, duration at 8 and fade at 16, the same offsets the
     /// getters below read.
     /// </summary>
@@ -72,31 +22,7 @@ internal partial class Module1
         return e;
     }
 
-    internal static unsafe double* GetDisplayStartTime(MovieTimeOpacityManipulation_t.DisplayTime_t* e) => (double*)e;
-
-    internal static unsafe double* GetDisplayDuration(MovieTimeOpacityManipulation_t.DisplayTime_t* e) => (double*)((byte*)e + 8);
-
-    internal static unsafe double* GetDisplayFade(MovieTimeOpacityManipulation_t.DisplayTime_t* e) => (double*)((byte*)e + 16);
-
     internal static unsafe std.TitleListBase* GetTitleList(TitlesManager_t* e) => (std.TitleListBase*)e;
-
-    /// <summary>
-    /// Title description layout: text at 0, font name at 24 (strings take 24 bytes), font size at
-    /// 48, color at 52, alignment at 56 and display time at 64.
-    /// </summary>
-    internal static unsafe std.StringRef* GetTitleText(TitleDescription_t* e) => (std.StringRef*)e;
-
-    internal static unsafe std.StringRef* GetTitleFontName(TitleDescription_t* e) => (std.StringRef*)((byte*)e + 24);
-
-    internal static unsafe float GetTitleFontSize(TitleDescription_t* e) => *(float*)((byte*)e + 48);
-
-    internal static unsafe @base.graphics.Color_t* GetTitleColor(TitleDescription_t* e) => (@base.graphics.Color_t*)((byte*)e + 52);
-
-    internal static unsafe @base.graphics.HorizontalAlignment_t GetTitleAlignment(TitleDescription_t* e) => (@base.graphics.HorizontalAlignment_t)(*(int*)((byte*)e + 56));
-
-    internal static unsafe MovieTimeOpacityManipulation_t.DisplayTime_t* GetTitleDisplayTime(TitleDescription_t* e) => (MovieTimeOpacityManipulation_t.DisplayTime_t*)((byte*)e + 64);
-
-    internal static unsafe TitleDescription_t* GetTitleDescription(TitleWidget_t* e) => (TitleDescription_t*)((byte*)e + 144);
 
     /// <summary>
     /// Every title must be a TitleWidgetHandle_t. Any other implementation throws
@@ -217,8 +143,6 @@ internal partial class Module1
         *(int*)((byte*)e + 4) = 0;
         return e;
     }
-
-    internal static unsafe TitleWidget_t* GetHandleWidget(std.HandleHolder* e) => *(TitleWidget_t**)e;
 
     internal static unsafe void ReleaseHandleHolder(std.HandleHolder* e)
     {
@@ -476,27 +400,15 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasDockWidget(WidgetDock_t* e) => ((*(int*)((byte*)e + 36) == 0 ? 1 : 0) ^ 1) != 0;
 
-    internal static unsafe @base.graphics.Color_t* GetDockForegroundColor(WidgetDock_t* e) => (@base.graphics.Color_t*)((byte*)e + 40);
-
-    internal static unsafe @base.graphics.Color_t* GetDockBorderColor(WidgetDock_t* e) => (@base.graphics.Color_t*)((byte*)e + 44);
-
-    internal static unsafe @base.graphics.Color_t* GetDockBackgroundColor(WidgetDock_t* e) => (@base.graphics.Color_t*)((byte*)e + 48);
-
     /// <summary>
     /// Dock strings sit 24 bytes apart: thumbnail path at 96, name at 120 and category at 144. The
     /// flag byte follows at 168.
     /// </summary>
     internal static unsafe void SetDockThumbnailPath(WidgetDock_t* e, std.StringRef* aThumbnailPath) => AssignStringIfDifferent((std.StringRef*)((byte*)e + 96), aThumbnailPath);
 
-    internal static unsafe std.StringRef* GetDockThumbnailPath(WidgetDock_t* e) => (std.StringRef*)((byte*)e + 96);
-
     internal static unsafe void SetDockName(WidgetDock_t* e, std.StringRef* aName) => AssignStringIfDifferent((std.StringRef*)((byte*)e + 120), aName);
 
-    internal static unsafe std.StringRef* GetDockName(WidgetDock_t* e) => (std.StringRef*)((byte*)e + 120);
-
     internal static unsafe void SetDockCategory(WidgetDock_t* e, std.StringRef* aCategory) => AssignStringIfDifferent((std.StringRef*)((byte*)e + 144), aCategory);
-
-    internal static unsafe std.StringRef* GetDockCategory(WidgetDock_t* e) => (std.StringRef*)((byte*)e + 144);
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasDockFlag(WidgetDock_t* e) => *(byte*)((byte*)e + 168) != 0;

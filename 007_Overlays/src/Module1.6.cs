@@ -726,11 +726,6 @@ internal partial class Module1
         return *(byte*)flag != 0;
     }
 
-    internal static unsafe std.SwatchNode** GetNodeHandle(std.SwatchNode* _Pnode)
-    {
-        return (std.SwatchNode**)_Pnode;
-    }
-
     /// <summary>
     /// Iterators here are a single node pointer. The list argument is not stored, so comparing two
     /// iterators compares only node addresses.
@@ -755,14 +750,6 @@ internal partial class Module1
     internal static unsafe hud.ColorSwatch_t* PassThroughValue(hud.ColorSwatch_t* _Val)
     {
         return _Val;
-    }
-
-    /// <summary>
-    /// Node value address: node pointer plus 8, matching the iterator accessors.
-    /// </summary>
-    internal static unsafe hud.ColorSwatch_t* GetNodeValueFromNode(std.SwatchNode* _Pnode)
-    {
-        return (hud.ColorSwatch_t*)((byte*)_Pnode + 8);
     }
 
     internal static unsafe std.SwatchIterator* InitializeListIterator(std.SwatchIterator* iterator, std.SwatchNode* _Pnode, std.SwatchList* _Plist)

@@ -35,10 +35,6 @@ internal partial class Module1 {
         return *(int*)e == *(int*)_Right;
     }
 
-    internal static unsafe char* GetCharPointer(std.CharPointer* e) {
-        return *(char**)e;
-    }
-
     internal static unsafe char* GetIteratorPointer(std.StringIterator* e) {
         return *(char**)e;
     }
@@ -87,19 +83,6 @@ internal partial class Module1 {
         // Size and capacity were copied to e first. Only then is _Right reset, so e keeps the
         // moved state.
         TidyString(_Right, false, 0u);
-    }
-
-    internal static unsafe std.CharPointer* GetStringBuffer(std.StringRef* e, std.CharPointer* h) {
-        char* value;
-        // A capacity of 8 or more means the first field is a heap pointer. Below that, the
-        // object's own first 16 bytes are the buffer.
-        if (8u <= (uint)(*(int*)((nint)e + 20))) {
-            value = *(char**)e;
-        } else {
-            value = (char*)e;
-        }
-        *(char**)h = value;
-        return h;
     }
 
     internal static unsafe void ValidateIteratorBase(std._Iterator_base0* e, void* A_0) {
@@ -328,21 +311,6 @@ internal partial class Module1 {
             result = checked((uint)(unchecked((nint)ptr - (nint)_First) / 2));
         }
         return result;
-    }
-
-    internal static unsafe std.StringRef* AssignFromWideString(std.StringRef* e, char* _Ptr) {
-        char* ptr;
-        uint len;
-        if (*(ushort*)_Ptr == 0) {
-            len = 0u;
-        } else {
-            ptr = _Ptr;
-            do {
-                ptr++;
-            } while (*(short*)ptr != 0);
-            len = checked((uint)(unchecked((nint)ptr - (nint)_Ptr) / 2));
-        }
-        return AssignWideChars(e, _Ptr, len);
     }
 
     /// <summary>

@@ -1539,7 +1539,7 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe Overlays.SharingReporter_t GetSharingReporter(Overlays.NativeSharingManagerWrapper_t *e) { return ffl((ajf *)e); }
+    internal static unsafe Overlays.OverlayData_t GetSharingReporter(Overlays.NativeSharingManagerWrapper_t *e) { return ffl((ajf *)e); }
 
     /// <summary>
     /// Each capture stores only the wrapper pointer, so the wrapper must outlive any callback that

@@ -694,23 +694,6 @@ internal class Module1
         return (hud.ValueDataType_t)(*(int*)((byte*)self + 36));
     }
 
-    internal unsafe static @base.graphics.Color_t* GetWidgetColorPrimary(hud.Widget_t* self)
-    {
-        // The widget holds a group pointer at offset 28. Its colours are read at group offsets
-        // 160, 164 and 168, the same offsets that GetGroupColor* use.
-        return (@base.graphics.Color_t*)(*(int*)((byte*)self + 28) + 160);
-    }
-
-    internal unsafe static @base.graphics.Color_t* GetWidgetColorSecondary(hud.Widget_t* self)
-    {
-        return (@base.graphics.Color_t*)(*(int*)((byte*)self + 28) + 164);
-    }
-
-    internal unsafe static @base.graphics.Color_t* GetWidgetColorTertiary(hud.Widget_t* self)
-    {
-        return (@base.graphics.Color_t*)(*(int*)((byte*)self + 28) + 168);
-    }
-
     internal unsafe static glo.TimeFlagValue* InitializeTimeAlt(glo.TimeFlagValue* self)
     {
         GetCurrentTime((glo.Time_t*)self);

@@ -686,26 +686,8 @@ internal partial class Module1 {
     internal static unsafe std.ze* PassThroughDeleter(std.ze* _Arg) {
         return _Arg;
     }
-    /// <summary>
-    /// The bundle metadata getters read fixed byte offsets, so they stay valid only while the
-    /// native layout is unchanged. The size word sits at +4, and string fields start at +8, +32 and
-    /// +60. +32 is 24 bytes past +8, which is the width of one string object (buffer 16, length at
-    /// +16, capacity at +20). A flags int sits at +56 between the second and third strings.
-    /// </summary>
-    internal static unsafe uint GetBundleMetadataSize(hud.share.BundleMetadata_t* self) {
-        return (uint)(*(int*)((nint)self + 4));
-    }
-    internal static unsafe std.StringRef* GetBundleMetadataNameField(hud.share.BundleMetadata_t* self) {
-        return (std.StringRef*)((nint)self + 8);
-    }
-    internal static unsafe std.StringRef* GetBundleMetadataValueField(hud.share.BundleMetadata_t* self) {
-        return (std.StringRef*)((nint)self + 32);
-    }
     internal static unsafe int GetBundleMetadataFlags(hud.share.BundleMetadata_t* self) {
         return *(int*)((nint)self + 56);
-    }
-    internal static unsafe std.StringRef* GetBundleMetadataTagField(hud.share.BundleMetadata_t* self) {
-        return (std.StringRef*)((nint)self + 60);
     }
     /// <summary>
     /// The plain metadata layout is shifted 4 bytes down from the bundle one. Strings start at +4
@@ -722,13 +704,6 @@ internal partial class Module1 {
     }
     internal static unsafe std.StringRef* GetMetadataTagField(hud.share.Metadata_t* self) {
         return (std.StringRef*)((nint)self + 60);
-    }
-    /// <summary>
-    /// The gauge-specific fields follow the shared metadata. The size descriptor is an int at +88,
-    /// the label handle is at +92, and three one-byte flags sit at +100, +101 and +102.
-    /// </summary>
-    internal static unsafe hud.share.GaugeMetadataIntf_t.SizeDescriptor_t GetGaugeSizeDescriptor(hud.share.GaugeMetadata_t* self) {
-        return (hud.share.GaugeMetadataIntf_t.SizeDescriptor_t)(*(int*)((nint)self + 88));
     }
     internal static unsafe std.ahj* GetGaugeLabelField(hud.share.GaugeMetadata_t* self) {
         return (std.ahj*)((nint)self + 92);
@@ -748,30 +723,6 @@ internal partial class Module1 {
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsGaugeFlagThree(hud.share.GaugeMetadata_t* self) {
         return (byte)(*(sbyte*)((nint)self + 102)) != 0;
-    }
-    /// <summary>
-    /// Any descriptor other than small, medium or large yields an empty string rather than
-    /// throwing.
-    /// </summary>
-    internal static string GetSizeDescriptorText(Overlays.SizeDescriptor_t aDescriptor) {
-        string result = string.Empty;
-        switch (aDescriptor) {
-        case Overlays.SizeDescriptor_t.eSmall:
-            result = Common.Properties.UiStrings.IDS_CRL_277;
-            break;
-        case Overlays.SizeDescriptor_t.eMedium:
-            result = Common.Properties.Resources.medium;
-            break;
-        default:
-            if (aDescriptor != Overlays.SizeDescriptor_t.eLarge) {
-                break;
-            }
-
-            result = Common.Properties.Resources.large;
-            break;
-        }
-
-        return result;
     }
     internal static unsafe std.us* CopyTagHandle(std.afj* self, std.us* result) {
         *(int*)result = *(int*)self;

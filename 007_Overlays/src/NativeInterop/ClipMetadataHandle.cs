@@ -39,6 +39,34 @@ namespace NativeInterop
 			mcFinalizedPtr = (void*)-1;
 		}
 		
+		~ClipMetadataHandle()
+		{
+			Dispose(false);
+		}
+
+		public Overlays.ClipMetadata_t* Get()
+		{
+			return mPtr;
+		}
+
+		private void Dispose_Managed()
+		{
+			if (mPtr != null)
+			{
+				Module1.DeleteClipMetadata(mPtr);
+				mPtr = null;
+			}
+		}
+
+		/// <summary>
+		/// On finalization the native block is released too, and the handle marked finalized.
+		/// </summary>
+		private void Dispose_Unmanaged()
+		{
+			Dispose_Managed();
+			mPtr = (Overlays.ClipMetadata_t*)mcFinalizedPtr;
+		}
+
 		private Overlays.ClipMetadata_t* mPtr;
 
 		static private void* mcFinalizedPtr;

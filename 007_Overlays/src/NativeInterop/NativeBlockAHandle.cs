@@ -39,6 +39,29 @@ namespace NativeInterop
 			mPtr = p;
 		}
 		
+		~NativeBlockAHandle()
+		{
+			Dispose(false);
+		}
+
+		private void Dispose_Managed()
+		{
+			if (mPtr != null)
+			{
+				Module1.DisposeUa(mPtr, 1u);
+				mPtr = null;
+			}
+		}
+
+		/// <summary>
+		/// On finalization the native block is released too, and the handle marked finalized.
+		/// </summary>
+		private void Dispose_Unmanaged()
+		{
+			Dispose_Managed();
+			mPtr = (std.NativeBlockA*)mcFinalizedPtr;
+		}
+
 		private std.NativeBlockA* mPtr;
 
 		static private void* mcFinalizedPtr;

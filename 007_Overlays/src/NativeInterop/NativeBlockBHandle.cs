@@ -39,6 +39,29 @@ namespace NativeInterop
 			mPtr = p;
 		}
 		
+		~NativeBlockBHandle()
+		{
+			Dispose(false);
+		}
+
+		private void Dispose_Managed()
+		{
+			if (mPtr != null)
+			{
+				Module1.DisposeUb(mPtr, 1u);
+				mPtr = null;
+			}
+		}
+
+		/// <summary>
+		/// On finalization the native block is released too, and the handle marked finalized.
+		/// </summary>
+		private void Dispose_Unmanaged()
+		{
+			Dispose_Managed();
+			mPtr = (std.NativeBlockB*)mcFinalizedPtr;
+		}
+
 		private std.NativeBlockB* mPtr;
 
 		static private void* mcFinalizedPtr;

@@ -40,6 +40,29 @@ namespace NativeInterop
 			mcFinalizedPtr = (void*)-1;
 		}
 		
+		~OverlayProviderHandle()
+		{
+			Dispose(false);
+		}
+
+		private void Dispose_Managed()
+		{
+			if (mPtr != null)
+			{
+				Module1.DeleteDataProvider((hud.DataProviderIntf_t*)mPtr);
+				mPtr = null;
+			}
+		}
+
+		/// <summary>
+		/// On finalization the native block is released too, and the handle marked finalized.
+		/// </summary>
+		private void Dispose_Unmanaged()
+		{
+			Dispose_Managed();
+			mPtr = (Overlays.OverlayDataProviderDirect_t*)mcFinalizedPtr;
+		}
+
 		private Overlays.OverlayDataProviderDirect_t* mPtr;
 
 		static private void* mcFinalizedPtr;

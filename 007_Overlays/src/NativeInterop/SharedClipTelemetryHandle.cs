@@ -39,6 +39,34 @@ namespace NativeInterop
 			mcFinalizedPtr = (void*)-1;
 		}
 		
+		~SharedClipTelemetryHandle()
+		{
+			Dispose(false);
+		}
+
+		public vrb.SharedClipTelemetryInfo_t* Get()
+		{
+			return mPtr;
+		}
+
+		private void Dispose_Managed()
+		{
+			if (mPtr != null)
+			{
+				Module1.DeleteSharedClipTelemetryInfo(mPtr);
+				mPtr = null;
+			}
+		}
+
+		/// <summary>
+		/// On finalization the native block is released too, and the handle marked finalized.
+		/// </summary>
+		private void Dispose_Unmanaged()
+		{
+			Dispose_Managed();
+			mPtr = (vrb.SharedClipTelemetryInfo_t*)mcFinalizedPtr;
+		}
+
 		private vrb.SharedClipTelemetryInfo_t* mPtr;
 
 		static private void* mcFinalizedPtr;

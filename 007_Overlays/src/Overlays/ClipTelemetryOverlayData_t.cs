@@ -4,5 +4,6 @@ namespace Overlays
 {
     public partial class ClipTelemetryOverlayData_t : IDisposable
     {
+        private double mMetaDataDuration;
     }
 }

@@ -11,6 +11,10 @@ namespace Overlays {
 		private bool mShowTransparencyGradient;
 		private readonly NativeColorSwatchPtr mColorSwatch;
 		
+		internal unsafe ColorTag_t(hud.ColorSwatch_t* aSwatch) {
+			mColorSwatch = new NativeColorSwatchPtr(aSwatch);
+		}
+		
 		public bool ShowTransparencyGradient {
 			[return: MarshalAs(UnmanagedType.U1)]
 			get {

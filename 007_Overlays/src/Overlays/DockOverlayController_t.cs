@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Windows;
 using Render.Wpf;
 using Velmevex.Model;
 namespace Overlays {
@@ -157,6 +158,35 @@ namespace Overlays {
 				}
 				this.mDock.NeedsDisplay = false;
 			}
+		}
+		
+		/// <summary>
+		/// Draws the shown docks, the title dock over the main dock and the main dock only while
+		/// gauges are on, and clears their display flags. The rendering controller redraws every
+		/// layer into the texture, so a pending clear is done by drawing no gauges.
+		/// </summary>
+		public virtual unsafe void Draw(Rect aRect, IntPtr aRenderSurface) {
+			graphics.RenderIntf_t* renderer = (graphics.RenderIntf_t*)aRenderSurface;
+			if (this.mIsShown) {
+				if (this.mDock != null && this.mShowGauges) {
+					this.mDock.Draw(renderer);
+					this.mDock.NeedsDisplay = false;
+				}
+				if (this.mTitleDock != null) {
+					this.mTitleDock.Draw(renderer);
+					this.mTitleDock.NeedsDisplay = false;
+				}
+			}
+			this.mScreenClearPending = false;
+		}
+		
+		/// <summary>
+		/// The docks and the provider belong to the caller; the layer only lets go of them.
+		/// </summary>
+		private void Cleanup() {
+			this.mDock = null;
+			this.mTitleDock = null;
+			this.mDataProvider = null;
 		}
 		
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {

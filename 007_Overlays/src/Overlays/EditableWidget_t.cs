@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Runtime.ExceptionServices;
 using System.Windows;
 using System.Windows.Media;
-using Common.Helpers;
 using Common.Model;
 
 namespace Overlays
@@ -38,6 +37,11 @@ namespace Overlays
             if (handler != null) handler(sender, e);
         }
         #endregion
+
+        internal unsafe EditableWidget_t(hud.Widget_t* aNativeWidget) : base(aNativeWidget)
+        {
+            mComponents = new ObservableCollection<IComponent>();
+        }
 
         #region Private Methods
 

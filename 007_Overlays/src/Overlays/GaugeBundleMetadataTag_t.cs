@@ -17,6 +17,11 @@ namespace Overlays
 
         #endregion
 
+        internal unsafe GaugeBundleMetadataTag_t(hud.share.GaugeBundleMetadata_t* aBundle, uint aRefCount)
+        {
+            mNativeGaugeBundle = new NativeGaugeBundleHandle(aBundle, aRefCount);
+        }
+
         #region Properties
 
         internal unsafe hud.share.GaugeBundleMetadata_t* NativeMetadata
@@ -28,6 +33,22 @@ namespace Overlays
                 return NativeGaugeBundleHandle.op_PointerDereference(mNativeGaugeBundle);
             }
         }
+
+        /// <summary>
+        /// A gauge bundle's metadata is a bundle's (name, description, size, tag) and a gauge's
+        /// (size descriptor).
+        /// </summary>
+        public virtual unsafe string Name { get { return Module1.ToManagedString(Module1.GetBundleMetadataNameField(BundleMetadata)); } }
+
+        public virtual unsafe string Description { get { return Module1.ToManagedString(Module1.GetBundleMetadataValueField(BundleMetadata)); } }
+
+        public virtual unsafe uint Size { get { return Module1.GetBundleMetadataSize(BundleMetadata); } }
+
+        public virtual unsafe string Tag { get { return Module1.ToManagedString(Module1.GetBundleMetadataTagField(BundleMetadata)); } }
+
+        public virtual unsafe SizeDescriptor_t SizeDescriptor { get { return (SizeDescriptor_t)Module1.GetGaugeSizeDescriptor((hud.share.GaugeMetadata_t*)NativeMetadata); } }
+
+        private unsafe hud.share.BundleMetadata_t* BundleMetadata { get { return (hud.share.BundleMetadata_t*)NativeMetadata; } }
 
         public virtual String SizeString
         {

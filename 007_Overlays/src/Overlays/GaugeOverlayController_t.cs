@@ -1,4 +1,5 @@
 using System;
+using System.Windows;
 using Render.Wpf;
 
 namespace Overlays
@@ -101,9 +102,32 @@ namespace Overlays
             }
         }
 
+        /// <summary>
+        /// Draws the gauge and clears its display flag. The rendering controller redraws every
+        /// layer into the texture, so a pending clear is done by drawing no gauge.
+        /// </summary>
+        public virtual unsafe void Draw(Rect aRect, IntPtr aRenderSurface)
+        {
+            if (mGauge != null)
+            {
+                mGauge.Draw((graphics.RenderIntf_t*)aRenderSurface);
+                mGauge.NeedsDisplay = false;
+            }
+            mScreenClearPending = false;
+        }
+
         #endregion
 
         #region Destruction
+
+        /// <summary>
+        /// The gauge and the controller belong to the caller; the layer only lets go of them.
+        /// </summary>
+        private void FreeManagedResources()
+        {
+            mGauge = null;
+            mRenderingController = null;
+        }
 
         protected virtual void Dispose(Boolean aDisposing)
         {

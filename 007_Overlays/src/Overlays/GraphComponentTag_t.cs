@@ -1,5 +1,3 @@
-using Common.Helpers;
-using Common.Units;
 using Common.Properties;
 
 namespace Overlays
@@ -8,6 +6,10 @@ namespace Overlays
     public class GraphComponentTag_t : ComponentTag_t, IGraphComponent
     {
         public const string HeaderTextPropertyName = "HeaderText";
+
+        internal unsafe GraphComponentTag_t(hud.GraphComponent_t* aGraphComponent) : base((hud.Component_t*)aGraphComponent)
+        {
+        }
 
         #region Public Properties
         /// <summary>

@@ -14,6 +14,9 @@ namespace Overlays
 
         #region Public Functions
 
+        internal unsafe GraphicComponentTag_t(hud.ImageComponent_t* aImageComponent) : base((hud.Component_t*)aImageComponent)
+        {
+        }
 
         /// <value>
         /// Gets the user facing display text for the graphic component

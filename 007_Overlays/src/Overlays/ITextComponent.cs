@@ -30,5 +30,7 @@ namespace Overlays
         /// </summary>
         string FontSize { get; set; }
         int IntervalNumber { get; set; }
+
+        void NotifyHeaderTextChanged();
    }
 }

@@ -1,5 +1,6 @@
 using System;
 using NativeInterop;
+using Units;
 
 namespace Overlays
 {
@@ -14,6 +15,14 @@ namespace Overlays
         private readonly DataProviderHandle mNativeProvider;
 
         #endregion
+
+        /// <summary>
+        /// The native provider of the clip is made when the native side first asks for it.
+        /// </summary>
+        public unsafe ManagedClipTelemetryOverlayData_t(ManagedClipMetadata_t aClipMetadata, Units_t aUnits)
+        {
+            mNativeProvider = new DataProviderHandle(() => Module1.NewClipDataProvider(aClipMetadata.Native(), aUnits.NativeUnits()));
+        }
 
         #region Methods and Properties
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Threading;
 using hud;
 using NativeInterop;
 using Units;
@@ -13,6 +14,38 @@ namespace Overlays
 	/// </summary>
 	public class ManagedOverlayDataProvider_t : ManagedDataProviderIntf_t, IDisposable
 	{
+		private ManagedOverlayDataProvider_t(Units_t aUnits, ManagedTelemetryOverlayData_t aProjectTelemetryData, IList<ManagedClipTelemetryOverlayData_t> aClipTelemetryDatas)
+		{
+			mUnits = aUnits;
+			mProjectTelemetryData = aProjectTelemetryData;
+			mClipTelemetryDatas = aClipTelemetryDatas;
+			mValueDataMap = new PseudoMap<UInt32, ValueDataMap_t>();
+		}
+
+		/// <summary>
+		/// The provider of a movie of the given clips, with one clip provider per clip metadata in
+		/// their order and the project telemetry of them all, ending at aMovieEndTime. The polyline
+		/// strategy gives the route of each clip with telemetry. A cancelled token stops it with
+		/// OperationCanceledException before the next clip. The native providers are made when
+		/// the native side first asks for them.
+		/// </summary>
+		public static ManagedOverlayDataProvider_t DataProvider(
+			Units_t aUnits,
+			List<ManagedClipMetadata_t> aClipMetadatas,
+			TimeSpan aMovieEndTime,
+			Func<Telemetry_t, DateTime, DateTime, TimeSpan, Double, Polyline_t> aPolylineStrategy,
+			CancellationToken aCancellationToken)
+		{
+			List<ManagedClipTelemetryOverlayData_t> clipTelemetryDatas = new List<ManagedClipTelemetryOverlayData_t>();
+			foreach (ManagedClipMetadata_t clipMetadata in aClipMetadatas)
+			{
+				aCancellationToken.ThrowIfCancellationRequested();
+				clipTelemetryDatas.Add(new ManagedClipTelemetryOverlayData_t(clipMetadata, aUnits));
+			}
+
+			return new ManagedOverlayDataProvider_t(aUnits, new ManagedTelemetryOverlayData_t(aClipMetadatas, aMovieEndTime, aPolylineStrategy, aUnits), clipTelemetryDatas);
+		}
+
 		protected virtual void Dispose(bool fDisposing)
 		{
 			if (fDisposing)
@@ -53,6 +86,27 @@ namespace Overlays
 		private readonly PseudoMap<UInt32, ValueDataMap_t> mValueDataMap;
 
 		#region DataProviderIntf_t Required Properties and Methods
+
+		public virtual unsafe DataRecord* DataAt(DataRecord* aDataRecord, TimeSpan aVideoTime)
+		{
+			return Module1.DataProviderDataAt(Native(), aDataRecord, aVideoTime.TotalSeconds);
+		}
+
+		public virtual unsafe double? ElevationAt(TimeSpan aVideoTime)
+		{
+			double elevation;
+			return Module1.DataProviderElevationAt(Native(), aVideoTime.TotalSeconds, &elevation) ? elevation : (double?)null;
+		}
+
+		/// <summary>
+		/// Latitude and longitude, or null where there is no position.
+		/// </summary>
+		public virtual unsafe Tuple<double, double> PositionAt(TimeSpan aVideoTime)
+		{
+			double latitude;
+			double longitude;
+			return Module1.DataProviderPositionAt(Native(), aVideoTime.TotalSeconds, &latitude, &longitude) ? Tuple.Create(latitude, longitude) : null;
+		}
 
 		public virtual IEnumerable<Polyline_t> Polyline()
 		{

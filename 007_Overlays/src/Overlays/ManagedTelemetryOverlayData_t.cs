@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using Units;
 using VelmevexShared;
 using NativeInterop;
 
@@ -22,8 +24,55 @@ namespace Overlays
         private Func<Telemetry_t, DateTime, DateTime, TimeSpan, Double, Polyline_t> mPolylineStrategy;
         private List<Polyline_t> mPolylines;
         private List<Polyline_t> mBackgroundPolylines;
+        private Units_t mUnits;
+        private TimeSpan mMovieEndTime;
 
         #endregion
+
+        /// <summary>
+        /// The telemetry of the clips of a movie ending at aMovieEndTime. Each clip with telemetry
+        /// gives a polyline of its own part of the log and a background polyline of the part shared
+        /// by the clips of that log, both placed at the clip's start in the movie.
+        /// </summary>
+        public unsafe ManagedTelemetryOverlayData_t(IEnumerable<ManagedClipMetadata_t> aClipMetadatas, TimeSpan aMovieEndTime, Func<Telemetry_t, DateTime, DateTime, TimeSpan, Double, Polyline_t> aPolylineStrategy, Units_t aUnits)
+        {
+            mClipTelemetryMetadatas = aClipMetadatas;
+            mMovieEndTime = aMovieEndTime;
+            mPolylineStrategy = aPolylineStrategy;
+            mUnits = aUnits;
+            mPolylines = new List<Polyline_t>();
+            mBackgroundPolylines = new List<Polyline_t>();
+            foreach (ManagedClipMetadata_t clipMetadata in aClipMetadatas)
+            {
+                ManagedClipTelemetryInfo_t info = clipMetadata.TelemetryInfo;
+                if (info.Telemetry != null)
+                {
+                    mPolylines.Add(mPolylineStrategy(info.Telemetry, info.ClipStartTime, info.ClipEndTime, clipMetadata.StartTime, clipMetadata.PlaybackSpeed));
+                    mBackgroundPolylines.Add(mPolylineStrategy(info.Telemetry, info.TelemetryStartTime, info.TelemetryEndTime, clipMetadata.StartTime, clipMetadata.PlaybackSpeed));
+                }
+            }
+            mNativeProvider = new DataProviderHandle(MakeNativeProvider);
+        }
+
+        private unsafe hud.DataProviderIntf_t* MakeNativeProvider()
+        {
+            IntPtr[] clips = mClipTelemetryMetadatas.Select(aClipMetadata => (IntPtr)aClipMetadata.Native()).ToArray();
+            fixed (IntPtr* clipPointers = clips)
+            {
+                return Module1.NewProjectDataProvider(mUnits.NativeUnits(), mMovieEndTime.TotalSeconds, (Overlays.ClipMetadata_t**)clipPointers, clips.Length);
+            }
+        }
+
+        /// <summary>
+        /// Disposes the polylines and empties both lists.
+        /// </summary>
+        private void FreePolylines()
+        {
+            mPolylines.ForEach(aPolyline => aPolyline.Dispose());
+            mBackgroundPolylines.ForEach(aPolyline => aPolyline.Dispose());
+            mPolylines.Clear();
+            mBackgroundPolylines.Clear();
+        }
 
         #region Properties and Methods
 

@@ -21,6 +21,18 @@ namespace Overlays
 
 		public delegate void ShutdownCompletionHandler_t();
 
+		/// <summary>
+		/// Makes the native sharing manager. It keeps a GCHandle of an OverlayData_t, frees it when
+		/// it goes, and reports finished transfers and its shutdown to this manager through it.
+		/// </summary>
+		public unsafe ShareManager_t()
+		{
+			uint refCount;
+			OverlayData_t reporter = new OverlayData_t(OnTransferCompletion, OnShutdownCompletion);
+			NativeSharingManagerWrapper_t* wrapper = Module1.MakeSharingManagerWrapper(GCHandle.ToIntPtr(GCHandle.Alloc(reporter)), &refCount);
+			mNativeSharingWrapper = new RefCntPtr<NativeSharingManagerWrapper_t>(wrapper, refCount);
+		}
+
 		public event Overlays.ShareManager_t.FindGaugesCompletionHandler_t FindGaugesComplete;
 		/// <summary>
 		/// These raise_ helpers invoke subscribers synchronously on the calling thread. With no
@@ -101,7 +113,7 @@ namespace Overlays
 			if (mNativeSharingWrapper.Ptr != null)
 			{
 				unsafe{
-					FindTemplates_Pv_v(mNativeSharingWrapper.Ptr);
+					Module1.FindTemplates_Pv_v(mNativeSharingWrapper.Ptr);
 				}
 			}
 
@@ -113,7 +125,7 @@ namespace Overlays
 			if (mNativeSharingWrapper.Ptr != null)
 			{
 				unsafe{
-					FindGauges_Pv_v(mNativeSharingWrapper.Ptr);
+					Module1.FindGauges_Pv_v(mNativeSharingWrapper.Ptr);
 				}
 			}
 
@@ -125,7 +137,7 @@ namespace Overlays
 			if (mNativeSharingWrapper.Ptr != null)
 			{
 				unsafe{
-					FindGraphs_Pv_v(mNativeSharingWrapper.Ptr);
+					Module1.FindGraphs_Pv_v(mNativeSharingWrapper.Ptr);
 				}
 			}
 
@@ -138,7 +150,7 @@ namespace Overlays
 			if (mNativeSharingWrapper.Ptr != null)
 			{
 				unsafe{
-					CancelTask_Pv_v(mNativeSharingWrapper.Ptr);
+					Module1.CancelTask_Pv_v(mNativeSharingWrapper.Ptr);
 				}
 			}
 
@@ -150,7 +162,7 @@ namespace Overlays
 			if (mNativeSharingWrapper.Ptr != null)
 			{
 				unsafe{
-					Shutdown_Pv_v(mNativeSharingWrapper.Ptr);
+					Module1.Shutdown_Pv_v(mNativeSharingWrapper.Ptr);
 				}
 			}
 
@@ -173,6 +185,23 @@ namespace Overlays
 		{
 			get { return mTemplateTags; }
 		} // TemplateResults
+
+		/// <summary>
+		/// Disposes the bundle tags of the last finds.
+		/// </summary>
+		private void ReleaseResources()
+		{
+			foreach (List<IBundleMetadata> tags in new[] { mGaugeTags, mGraphTags, mTemplateTags })
+			{
+				if (tags != null)
+				{
+					tags.ForEach(aTag => aTag.Dispose());
+				}
+			}
+			mGaugeTags = null;
+			mGraphTags = null;
+			mTemplateTags = null;
+		}
 
 		private void OnFindGaugesComplete(List<IBundleMetadata> aGaugeBundle, [MarshalAs(UnmanagedType.U1)] Boolean aSuccess)
 		{
@@ -249,7 +278,7 @@ namespace Overlays
 		#region clr::RefCntPtrs
 
 
-		private readonly RefCntPtr<NativeSharing> mNativeSharingWrapper;
+		private readonly RefCntPtr<NativeSharingManagerWrapper_t> mNativeSharingWrapper;
 		private List<IBundleMetadata> mGaugeTags = null;
 		private List<IBundleMetadata> mGraphTags = null;
 		private List<IBundleMetadata> mTemplateTags = null;

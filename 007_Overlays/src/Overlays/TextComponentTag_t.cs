@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using Common.Helpers;
-using Common.Units;
+using System.Drawing.Text;
+using System.IO;
 using Common.Properties;
 
 namespace Overlays
@@ -43,6 +43,9 @@ namespace Overlays
 
         #region Public Functions
 
+        internal unsafe TextComponentTag_t(hud.TextComponent_t* aTextComponent) : base((hud.Component_t*)aTextComponent)
+        {
+        }
 
         /// <value>
         /// Gets the user facing display text for the text component
@@ -62,7 +65,17 @@ namespace Overlays
                 }
             }
         }
-        public virtual unsafe string TextValue { get { return TextComponent()->mTextValue.data();} }
+        public virtual unsafe string TextValue
+        {
+            get { return TextComponent()->mTextValue.data();}
+            set
+            {
+                Module1.AssignManagedString(&TextComponent()->mTextValue, value);
+                RaisePropertyChanged(TextValuePropertyName);
+                RaisePropertyChanged(HeaderTextPropertyName);
+                SetDirty();
+            }
+        }
 
         public override ValueTypeContainer_t CurrentValueType
         {
@@ -156,11 +169,23 @@ namespace Overlays
         public virtual HorizontalAlignment_t HorizontalAlignment
         {
             get { unsafe { return (HorizontalAlignment_t)TextComponent()->eTextHorizontalAlignment; } }
+            set
+            {
+                unsafe { TextComponent()->eTextHorizontalAlignment = (int)value; }
+                RaisePropertyChanged(HorizontalAlignmentPropertyName);
+                SetDirty();
+            }
         }
 
         public virtual VerticalAlignment_t VerticalAlignment
         {
             get { unsafe { return (VerticalAlignment_t)TextComponent()->eTextVerticalAlignment; } }
+            set
+            {
+                unsafe { TextComponent()->eTextVerticalAlignment = (int)value; }
+                RaisePropertyChanged(VerticalAlignmentPropertyName);
+                SetDirty();
+            }
         }
 
         public virtual Font_t FontFamily
@@ -190,6 +215,12 @@ namespace Overlays
 
                 return mFonts[fontName];
             }   
+            set
+            {
+                unsafe { Module1.AssignManagedString(&TextComponent()->mFontFamily, value.DisplayText); }
+                RaisePropertyChanged(FontFamilyPropertyName);
+                SetDirty();
+            }
         }
 
         public virtual string FontSize
@@ -215,6 +246,13 @@ namespace Overlays
                 }
 
             } 
+            set
+            {
+                // Text that is no number gives a ratio of 0, which shows as an empty size.
+                unsafe { TextComponent()->mSizeRatio = Module1.ParsePositionValue(value); }
+                RaisePropertyChanged(FontSizePropertyName);
+                SetDirty();
+            }
         }
 
         public virtual int IntervalNumber
@@ -282,7 +320,12 @@ namespace Overlays
 
                     mAvailableFonts.Add(new FontSeperator_t(" "));
                     mAvailableFonts.Add(new FontSeperator_t(UiStrings.fonts_on_your_computer));
-                    foreach (Font_t localFonts in LocalFonts(mShareableFonts, mFonts))
+                    if (mFonts == null)
+                    {
+                        mFonts = new Dictionary<string, Font_t>();
+                    }
+
+                    foreach (Font_t localFonts in Module1.GetAvailableFonts(mShareableFonts, mFonts))
                     {
                         mAvailableFonts.Add(localFonts);
                     }
@@ -306,6 +349,32 @@ namespace Overlays
         private unsafe hud.TextComponent_t* TextComponent()
         {
             return (hud.TextComponent_t*)NativeComponent();
+        }
+
+        /// <summary>
+        /// The shareable fonts are the families of the font files in the Fonts folder beside this
+        /// assembly, sorted; without that folder there are none.
+        /// </summary>
+        private static List<Font_t> LoadShareableFonts()
+        {
+            List<Font_t> fonts = new List<Font_t>();
+            string folder = Path.Combine(Path.GetDirectoryName(typeof(TextComponentTag_t).Assembly.Location), "Fonts");
+            if (Directory.Exists(folder))
+            {
+                using (PrivateFontCollection collection = new PrivateFontCollection())
+                {
+                    foreach (string file in Directory.GetFiles(folder))
+                    {
+                        collection.AddFontFile(file);
+                    }
+                    foreach (System.Drawing.FontFamily family in collection.Families)
+                    {
+                        fonts.Add(new Font_t(family.Name));
+                    }
+                }
+            }
+            fonts.Sort();
+            return fonts;
         }
 
         private void SetTextTypeCheckBoxes(AutoTextType_t aAutoTextType)

@@ -1,5 +1,4 @@
 using Common.Model;
-using Renderers;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

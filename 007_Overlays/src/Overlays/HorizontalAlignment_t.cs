@@ -1,0 +1,11 @@
+namespace Overlays
+{
+    public enum HorizontalAlignment_t
+    {
+        eBegin = 0,
+        eLeft = eBegin,
+        eCenter,
+        eRight,
+        eEnd
+    }
+}

@@ -1,0 +1,80 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace hud
+{
+    // Public where a public member hands out their pointers (make_public).
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 184)]
+    public struct WidgetDock_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    public struct DataProviderIntf_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    public struct View_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    public struct GraphPointsIntf_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct Widget_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct Component_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct GraphComponent_t
+    {
+    }
+
+    /// <summary>
+    /// The fields TextComponentTag_t reads and writes, in the order it names them.
+    /// </summary>
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential)]
+    internal struct TextComponent_t
+    {
+        public std.StringRef mTextValue;
+        public byte mIsAutoText;
+        public int eTextHorizontalAlignment;
+        public int eTextVerticalAlignment;
+        public std.StringRef mFontFamily;
+        public float mSizeRatio;
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential)]
+    internal struct ImageComponent_t
+    {
+        public std.StringRef mBaseImagePath;
+        public std.StringRef mRelativeImagePath;
+    }
+
+    /// <summary>
+    /// A colour and, at offset 8, an optional flag byte.
+    /// </summary>
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 12)]
+    internal struct ColorSwatch_t
+    {
+    }
+}
