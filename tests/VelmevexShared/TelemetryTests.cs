@@ -75,6 +75,7 @@ namespace Velmevex.Tests.VelmevexShared
                 Assert.Equal(new DateTime(2024, 5, 1, 10, 0, 0), lTelemetry.StartTime());
                 Assert.Equal(new DateTime(2024, 5, 1, 11, 0, 20), lTelemetry.EndTime());
             }
+            Assert.Null(TelemetryUtilities_t.ReadAndProcessTelemetryFromFiles(CancellationToken.None, new KeyValuePair<string, string>("", "A")));
         }
     }
 }

@@ -12,14 +12,14 @@ namespace Common.Utilities
         public static readonly TimeModifier_t eNormal = 1.0;
         public static readonly TimeModifier_t eNone = 0.0;
 
-        private readonly double mValue;
+        private readonly float mValue;
 
-        private TimeModifier_t(double aValue)
+        private TimeModifier_t(float aValue)
         {
             mValue = aValue;
         }
 
-        public double Value
+        public float Value
         {
             get { return mValue; }
         }
@@ -29,7 +29,7 @@ namespace Common.Utilities
         /// </summary>
         public static implicit operator TimeModifier_t(double aValue)
         {
-            return new TimeModifier_t(aValue);
+            return new TimeModifier_t((float)aValue);
         }
 
         /// <summary>

@@ -20,14 +20,14 @@ namespace VelmevexShared
 
         /// <summary>
         /// Reads each log (file path, track name; an empty name takes the file's first track) and
-        /// joins their records into one telemetry. The engine's read errors come back as
-        /// NativeException_t.
+        /// joins their records into one telemetry; null when no log is given. The engine's read
+        /// errors come back as NativeException_t.
         /// </summary>
         public static Telemetry_t ReadAndProcessTelemetryFromFiles(CancellationToken aCancelToken, params KeyValuePair<string, string>[] aFiles)
         {
             var lPoints = new List<TrackPoint_t>();
             string lName = null;
-            foreach (var lFile in aFiles)
+            foreach (var lFile in aFiles.Where(aFile => !string.IsNullOrEmpty(aFile.Key)))
             {
                 aCancelToken.ThrowIfCancellationRequested();
                 var lTracks = ReadTracks(lFile.Key, aCancelToken);
@@ -37,6 +37,8 @@ namespace VelmevexShared
                 lName = lName ?? lTrack.Name;
                 lPoints.AddRange(lTrack.Points);
             }
+            if (lName == null)
+                return null;
             return new Telemetry_t(new SharedNativeTelemetryWrapper_t(new Track_t(lName, lPoints)));
         }
 
