@@ -1,13 +1,7 @@
 using System;
 
-internal static partial class Module1
+internal partial class Module1
 {
-    /// <summary>
-    /// This is 0x1FFFFFFF, the largest count whose byte size, count &lt;&lt; 3, still fits in a
-    /// uint: 536870911 * 8 = 4294967288. A larger count would wrap and request too small a block.
-    /// </summary>
-    private const uint MaxEightByteElements = 536870911u;
-
     internal static unsafe bool CheckGraphicsHandle16(graphics.GraphicsHandle16* handle)
     {
         return true;
@@ -100,7 +94,7 @@ internal static partial class Module1
         // A zero count field marks an empty slot, which has nothing to release.
         if (previous != 0u)
         {
-            ReleaseReference(previous);
+            fml(previous);
         }
         *(int*)((byte*)pointer + 4) = (int)referenceCount;
         *(int*)pointer = (int)target;
@@ -122,7 +116,7 @@ internal static partial class Module1
 
     /// <summary>
     /// Returns a block of count * 8 bytes. A zero count returns null without reporting anything. An
-    /// oversized count, or a failed OperatorNew, calls ReportAllocationFailure and then returns
+    /// oversized count, or a failed @new, calls ReportAllocationFailure and then returns
     /// null, so callers must still check the result.
     /// </summary>
     private static unsafe void* AllocateEightByteElements(uint count)
@@ -134,7 +128,7 @@ internal static partial class Module1
         }
         if (count <= MaxEightByteElements)
         {
-            void* block = OperatorNew(count << 3);
+            void* block = @new(count << 3);
             if (block != null)
             {
                 return block;

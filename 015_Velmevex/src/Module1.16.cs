@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-static partial class Module1
+internal partial class Module1
 {
     /// <summary>
     /// Reserves a native buffer of _Count 8-byte slots for Curve21Ease entries. A zero count

@@ -571,7 +571,7 @@ internal partial class Module1
         return (byte)(*(int*)((nint)storage + 16) == 0 ? 1 : 0) != 0;
     }
 
-    internal static ushort GetResourceLocaleId()
+    internal unsafe static ushort GetResourceLocaleId()
     {
         System.Globalization.CultureInfo culture = Cli.Infrastructure.Resources.GetCultureInfo();
         if (culture != null)

@@ -44,9 +44,9 @@ internal unsafe partial class Module1
             // 536870911 is the largest count whose byte size, count << 3, still fits in a uint
             // (536870911 * 8 = 4294967288). One more would wrap to 0, and larger counts would wrap
             // to a small size and under-allocate. Such counts therefore give null instead of
-            // calling AllocateBytes.
-            block = count > 536870911u ? null : AllocateBytes(count << 3);
-            // A null here means either the size guard tripped or AllocateBytes failed. Both are
+            // calling @new.
+            block = count > 536870911u ? null : @new(count << 3);
+            // A null here means either the size guard tripped or @new failed. Both are
             // reported the same way.
             if (block == null)
             {
@@ -89,7 +89,7 @@ internal unsafe partial class Module1
         void* block = null;
         if (count != 0u)
         {
-            block = count > 536870911u ? null : AllocateBytes(count << 3);
+            block = count > 536870911u ? null : @new(count << 3);
             if (block == null)
             {
                 ReportAllocationFailure();
@@ -121,7 +121,7 @@ internal unsafe partial class Module1
         void* block = null;
         if (count != 0u)
         {
-            block = count > 536870911u ? null : AllocateBytes(count << 3);
+            block = count > 536870911u ? null : @new(count << 3);
             if (block == null)
             {
                 ReportAllocationFailure();
@@ -152,7 +152,7 @@ internal unsafe partial class Module1
         void* block = null;
         if (count != 0u)
         {
-            block = count > 536870911u ? null : AllocateBytes(count << 3);
+            block = count > 536870911u ? null : @new(count << 3);
             if (block == null)
             {
                 ReportAllocationFailure();
@@ -189,7 +189,7 @@ internal unsafe partial class Module1
         void* block = null;
         if (count != 0u)
         {
-            block = count > 536870911u ? null : AllocateBytes(count << 3);
+            block = count > 536870911u ? null : @new(count << 3);
             if (block == null)
             {
                 ReportAllocationFailure();
@@ -223,7 +223,7 @@ internal unsafe partial class Module1
         void* block = null;
         if (count != 0u)
         {
-            block = count > 536870911u ? null : AllocateBytes(count << 3);
+            block = count > 536870911u ? null : @new(count << 3);
             if (block == null)
             {
                 ReportAllocationFailure();
@@ -257,7 +257,7 @@ internal unsafe partial class Module1
         void* block = null;
         if (count != 0u)
         {
-            block = count > 536870911u ? null : AllocateBytes(count << 3);
+            block = count > 536870911u ? null : @new(count << 3);
             if (block == null)
             {
                 ReportAllocationFailure();
@@ -295,7 +295,7 @@ internal unsafe partial class Module1
         void* block = null;
         if (count != 0u)
         {
-            block = count > 536870911u ? null : AllocateBytes(count << 3);
+            block = count > 536870911u ? null : @new(count << 3);
             if (block == null)
             {
                 ReportAllocationFailure();
@@ -332,7 +332,7 @@ internal unsafe partial class Module1
         void* block = null;
         if (count != 0u)
         {
-            block = count > 536870911u ? null : AllocateBytes(count << 3);
+            block = count > 536870911u ? null : @new(count << 3);
             if (block == null)
             {
                 ReportAllocationFailure();
@@ -363,7 +363,7 @@ internal unsafe partial class Module1
         void* block = null;
         if (count != 0u)
         {
-            block = count > 536870911u ? null : AllocateBytes(count << 3);
+            block = count > 536870911u ? null : @new(count << 3);
             if (block == null)
             {
                 ReportAllocationFailure();
@@ -394,7 +394,7 @@ internal unsafe partial class Module1
         void* block = null;
         if (count != 0u)
         {
-            block = count > 536870911u ? null : AllocateBytes(count << 3);
+            block = count > 536870911u ? null : @new(count << 3);
             if (block == null)
             {
                 ReportAllocationFailure();
@@ -425,7 +425,7 @@ internal unsafe partial class Module1
         void* block = null;
         if (count != 0u)
         {
-            block = count > 536870911u ? null : AllocateBytes(count << 3);
+            block = count > 536870911u ? null : @new(count << 3);
             if (block == null)
             {
                 ReportAllocationFailure();
@@ -456,7 +456,7 @@ internal unsafe partial class Module1
         void* block = null;
         if (count != 0u)
         {
-            block = count > 536870911u ? null : AllocateBytes(count << 3);
+            block = count > 536870911u ? null : @new(count << 3);
             if (block == null)
             {
                 ReportAllocationFailure();
@@ -487,7 +487,7 @@ internal unsafe partial class Module1
         void* block = null;
         if (count != 0u)
         {
-            block = count > 536870911u ? null : AllocateBytes(count << 3);
+            block = count > 536870911u ? null : @new(count << 3);
             if (block == null)
             {
                 ReportAllocationFailure();
@@ -518,7 +518,7 @@ internal unsafe partial class Module1
         void* block = null;
         if (count != 0u)
         {
-            block = count > 536870911u ? null : AllocateBytes(count << 3);
+            block = count > 536870911u ? null : @new(count << 3);
             if (block == null)
             {
                 ReportAllocationFailure();
@@ -549,7 +549,7 @@ internal unsafe partial class Module1
         void* block = null;
         if (count != 0u)
         {
-            block = count > 536870911u ? null : AllocateBytes(count << 3);
+            block = count > 536870911u ? null : @new(count << 3);
             if (block == null)
             {
                 ReportAllocationFailure();
@@ -580,7 +580,7 @@ internal unsafe partial class Module1
         void* block = null;
         if (count != 0u)
         {
-            block = count > 536870911u ? null : AllocateBytes(count << 3);
+            block = count > 536870911u ? null : @new(count << 3);
             if (block == null)
             {
                 ReportAllocationFailure();
@@ -611,7 +611,7 @@ internal unsafe partial class Module1
         void* block = null;
         if (count != 0u)
         {
-            block = count > 536870911u ? null : AllocateBytes(count << 3);
+            block = count > 536870911u ? null : @new(count << 3);
             if (block == null)
             {
                 ReportAllocationFailure();
@@ -642,7 +642,7 @@ internal unsafe partial class Module1
         void* block = null;
         if (count != 0u)
         {
-            block = count > 536870911u ? null : AllocateBytes(count << 3);
+            block = count > 536870911u ? null : @new(count << 3);
             if (block == null)
             {
                 ReportAllocationFailure();
@@ -683,7 +683,7 @@ internal unsafe partial class Module1
         void* block = null;
         if (count != 0u)
         {
-            block = count > 536870911u ? null : AllocateBytes(count << 3);
+            block = count > 536870911u ? null : @new(count << 3);
             if (block == null)
             {
                 ReportAllocationFailure();
@@ -720,7 +720,7 @@ internal unsafe partial class Module1
         void* block = null;
         if (count != 0u)
         {
-            block = count > 536870911u ? null : AllocateBytes(count << 3);
+            block = count > 536870911u ? null : @new(count << 3);
             if (block == null)
             {
                 ReportAllocationFailure();
@@ -751,7 +751,7 @@ internal unsafe partial class Module1
         void* block = null;
         if (count != 0u)
         {
-            block = count > 536870911u ? null : AllocateBytes(count << 3);
+            block = count > 536870911u ? null : @new(count << 3);
             if (block == null)
             {
                 ReportAllocationFailure();

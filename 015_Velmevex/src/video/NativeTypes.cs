@@ -164,11 +164,160 @@ namespace video
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
         internal extern std.NativeString* Uuid();
+
+        [NativeCppClass]
+        [StructLayout(LayoutKind.Sequential, Size = 1)]
+        internal struct Info_t
+        {
+        }
+
+        [NativeCppClass]
+        [StructLayout(LayoutKind.Sequential, Size = 1)]
+        internal struct PhotoInfo_t
+        {
+        }
+
+        [NativeCppClass]
+        [StructLayout(LayoutKind.Sequential, Size = 1)]
+        internal struct ResultInfo_t
+        {
+        }
     }
 
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 1)]
     internal struct PhotoMetadata_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct AudioMetadataIntf_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct ClipTransition_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct FileMetadata_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct Music_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct PhotoClip_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct PhotoIntf_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct PhotoMetadataIntf_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct Photo_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 32)]
+    internal struct ProjectChangedNotificationInfo_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 40)]
+    internal struct ProjectIndexChangedNotificationInfo_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct RawAudioFile_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct StreamMetadataIntf_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 4)]
+    internal struct TagSource_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct TimeLineClipObject_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct TimeLineClipTransitionObject_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct TimeLineColors_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct TimeLineRenderer_t
+    {
+        [NativeCppClass]
+        [StructLayout(LayoutKind.Sequential, Size = 1)]
+        internal struct OffsetMode_t
+        {
+        }
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct TimeLineSelectableIntf_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct TimeLineSongObject_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct VideoClip_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct VideoMetadataIntf_t
     {
     }
 }

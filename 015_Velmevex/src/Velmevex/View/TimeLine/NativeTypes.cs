@@ -41,4 +41,10 @@ namespace Velmevex.View.TimeLine
     internal struct AudioMetadata_t
     {
     }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct RenderTimerBridge_t
+    {
+    }
 }
