@@ -6,7 +6,6 @@ using global::geo;
 using global::Platform.containers;
 using global::gdb;
 using global::bin;
-using global::Platform.memory;
 using global::hud;
 using global::graphics;
 using global::glo;

@@ -244,10 +244,10 @@ internal partial class Module1
 
 	internal unsafe static VectorCursor* CopyIfRange(VectorCursor* self, SlotIterator _First1, SlotIterator _Last1, SlotIterator _First2, SlotIterator _Last2, VectorCursor _Dest, SlotLessPredicate _Pred)
 	{
-		SlotListIterator last = _Last2;
-		SlotListIterator first = _First2;
-		SlotListIterator last2 = _Last1;
-		SlotListIterator first2 = _First1;
+		SlotListIterator last = *(SlotListIterator*)&_Last2;
+		SlotListIterator first = *(SlotListIterator*)&_First2;
+		SlotListIterator last2 = *(SlotListIterator*)&_Last1;
+		SlotListIterator first2 = *(SlotListIterator*)&_First1;
 		CopyIfRangeCore(self, first2, last2, first, last, _Dest, _Pred);
 		return self;
 	}

@@ -5,6 +5,9 @@ using System.Collections.Generic;
 using System.Drawing.Text;
 using System.IO;
 using Velmevex.Model;
+using ValueDataType_t = hud.ValueDataType_t;
+using WidgetDock_t = hud.WidgetDock_t;
+using Widget_t = hud.Widget_t;
 
 internal partial class Module1
 {

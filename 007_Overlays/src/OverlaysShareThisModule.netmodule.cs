@@ -1,4 +1,4 @@
-internal class Module1
+internal partial class Module1
 {
     /// <summary>
     /// Moves a two-word shared pointer: the object pointer at offset 0 and the control block at

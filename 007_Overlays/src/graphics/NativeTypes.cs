@@ -1,5 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using System.Security;
 
 namespace graphics
 {
@@ -8,5 +9,47 @@ namespace graphics
     [StructLayout(LayoutKind.Sequential, Size = 1)]
     public struct RenderIntf_t
     {
+        [NativeCppClass]
+        [StructLayout(LayoutKind.Sequential, Size = 1)]
+        internal struct SmartState_t
+        {
+        }
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct BitmapRenderLockIntf_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct Factory_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct FactoryIntf_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct BitmapIntf_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct Engine_t
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+        [SuppressUnmanagedCodeSecurity]
+        internal extern void Initialize();
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+        [SuppressUnmanagedCodeSecurity]
+        internal extern void Shutdown();
     }
 }

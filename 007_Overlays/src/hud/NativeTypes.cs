@@ -29,7 +29,7 @@ namespace hud
     }
 
     [NativeCppClass]
-    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    [StructLayout(LayoutKind.Sequential, Size = 141)]
     internal struct Widget_t
     {
     }
@@ -76,5 +76,76 @@ namespace hud
     [StructLayout(LayoutKind.Sequential, Size = 12)]
     internal struct ColorSwatch_t
     {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct EditableWidget_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 172)]
+    internal struct GroupComponent_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct TrackLineComponent_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 65)]
+    internal struct ValueData_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct ValueHandle
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct ValueMapFactory_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 32)]
+    internal struct WidgetType_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    internal struct WidgetTypeGroup_t
+    {
+    }
+
+    internal enum WidgetSize_t
+    {
+        eMedium,
+        eLarge
+    }
+
+    internal enum ValueDataType_t
+    {
+        eDirectionOfMovement,
+        eCompass,
+        eGForce,
+        eTemperature,
+        eAirPressure,
+        eDepth,
+        eSpeed,
+        ePace,
+        eDistance,
+        eLapSpeed,
+        eLapPace,
+        eMaxLapSpeed,
+        eMaxLapPace
     }
 }

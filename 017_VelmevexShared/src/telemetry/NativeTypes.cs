@@ -14,9 +14,10 @@ namespace telemetry
         {
         }
 
+        // Public, as 007's native files use it.
         [NativeCppClass]
         [StructLayout(LayoutKind.Sequential, Size = 28)]
-        internal struct DataRecord_t
+        public struct DataRecord_t
         {
         }
     }

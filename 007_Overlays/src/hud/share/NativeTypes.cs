@@ -4,13 +4,13 @@ using System.Runtime.InteropServices;
 namespace hud.share
 {
     [NativeCppClass]
-    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    [StructLayout(LayoutKind.Sequential, Size = 104)]
     internal struct GaugeBundleMetadata_t
     {
     }
 
     [NativeCppClass]
-    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    [StructLayout(LayoutKind.Sequential, Size = 84)]
     internal struct TemplateBundleMetadata_t
     {
     }
@@ -40,5 +40,17 @@ namespace hud.share
         internal enum SizeDescriptor_t
         {
         }
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 84)]
+    internal struct Metadata_t
+    {
+    }
+
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 112)]
+    internal struct TemplateMetadata_t
+    {
     }
 }
