@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Velmevex.Model;
-using Velmevex.Shared.Widget;
 using Velmevex.Shared.Utilities;
 using Velmevex.Serialization;
 using Velmevex.Service.Serialization;

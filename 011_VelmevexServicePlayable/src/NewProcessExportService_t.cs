@@ -1,6 +1,5 @@
 using Velmevex.Service.Serialization;
 using Velmevex.Service.Telemetry;
-using Velmevex.Shared.Widget;
 using Velmevex.Shared.Utilities;
 using Velmevex.Model;
 using Velmevex.Serialization;

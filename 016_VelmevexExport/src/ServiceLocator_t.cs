@@ -1,5 +1,5 @@
 using GalaSoft.MvvmLight.Ioc;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Velmevex.Service.Playable;
 using Velmevex.Service.Serialization;
 using Velmevex.Service.Telemetry;

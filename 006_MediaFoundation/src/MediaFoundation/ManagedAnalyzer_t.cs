@@ -1,17 +1,19 @@
 using System;
 using System.Windows;
 using Common;
-using Utility;
 using Velmevex.Model;
 using Overlays;
-using Media.Operations;
-using Media.Thumbnails;
 
 namespace MediaFoundation
 {
     public class ManagedAnalyzer_t : IDisposable
     {
         private readonly Video_Editing.Analyzer_t mNativeAnalyzer;
+
+        public ManagedAnalyzer_t()
+        {
+            mNativeAnalyzer = new Video_Editing.Analyzer_t(Video_Editing.Native_Methods_t.ConstructAnalyzer());
+        }
 
         public unsafe Int32 NativeAnalyzer()
         {

@@ -11,6 +11,45 @@ namespace MediaFoundation
         private bool mShowOverlays;
         private double m_playbackRateAdjustment;
 
+        /// <summary>
+        /// A video clip: the file between its start and end positions, played at aPlaybackSpeed.
+        /// </summary>
+        public ManagedClipDescriptor_t(string aFilePath, TimeSpan aStartPosition, TimeSpan aEndPosition, double aPlaybackSpeed)
+        {
+            mClip = new Video_Editing.ManagedClipDescriptor_t(Video_Editing.Native_Methods_t.ConstructClip(aFilePath, aStartPosition.TotalSeconds, aEndPosition.TotalSeconds, aPlaybackSpeed));
+        }
+
+        /// <summary>
+        /// A photo shown for aDuration.
+        /// </summary>
+        public ManagedClipDescriptor_t(string aFilePath, TimeSpan aDuration)
+        {
+            mClip = new Video_Editing.ManagedClipDescriptor_t(Video_Editing.Native_Methods_t.ConstructPhotoClip(aFilePath, aDuration.TotalSeconds));
+        }
+
+        internal Int32 NativeClip()
+        {
+            return (Int32)mClip;
+        }
+
+        /// <summary>
+        /// The clip's length in the movie, in seconds: its trimmed length divided by its speed.
+        /// </summary>
+        public double Duration
+        {
+            get { return Video_Editing.Native_Methods_t.ByRef_ManagedClipDescriptor_Duration((Int32)mClip); }
+        }
+
+        public Velmevex.Model.ClipTransition_t FadeIn
+        {
+            set { Video_Editing.Native_Methods_t.SetClipTransitionIn((Int32)mClip, value.Type, value.Duration.TotalSeconds); }
+        }
+
+        public Velmevex.Model.ClipTransition_t FadeOut
+        {
+            set { Video_Editing.Native_Methods_t.SetClipTransitionOut((Int32)mClip, value.Type, value.Duration.TotalSeconds); }
+        }
+
         private void ResetState()
         {
         }

@@ -2,9 +2,7 @@ using System;
 using System.Windows;
 using System.Windows.Threading;
 using Velmevex.Model;
-using Utility;
 using System.Diagnostics;
-using Media;
 
 namespace MediaFoundation
 {
@@ -15,6 +13,42 @@ namespace MediaFoundation
 
         private bool mCancel;
         private readonly Video_Editing.ManagedExporter_t mNativeVideoExporter;
+
+        public ManagedExporter_t()
+        {
+            // The native exporter reports its progress to OnProgressChanged and stops once
+            // CancelExport has set the flag.
+            mNativeVideoExporter = new Video_Editing.ManagedExporter_t(Video_Editing.Native_Methods_t.ConstructExporter(OnProgressChanged, () => mCancel));
+        }
+
+        /// <summary>
+        /// Writes the project to its destination file and returns when it is written. A failure,
+        /// or a cancel, throws ManagedExportException_t with the native result.
+        /// </summary>
+        public void ExportVideoProject(ManagedProjectDescriptor_t aProject)
+        {
+            Export(aProject, false);
+        }
+
+        /// <summary>
+        /// Writes the project's first frame to its destination file as a JPEG image.
+        /// </summary>
+        public void ExportFirstFrame(ManagedProjectDescriptor_t aProject)
+        {
+            Export(aProject, true);
+        }
+
+        private void Export(ManagedProjectDescriptor_t aProject, bool aFirstFrameOnly)
+        {
+            mCancel = false;
+            var lResult = (ManagedVideoResult_t)Video_Editing.Native_Methods_t.ExportVideoProject((Int32)mNativeVideoExporter, aProject.NativeDescriptor(), aFirstFrameOnly);
+            if (lResult != ManagedVideoResult_t.Success)
+            {
+                if (lResult != ManagedVideoResult_t.VideoExportUserCancelledError)
+                    MFUtilities_t.ErrorsReported();
+                throw new ManagedExportException_t(lResult);
+            }
+        }
 
         unsafe private void InitProjectDescriptor()
         {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Overlays;
-using measurement._CCI;
 
 namespace MediaFoundation
 {

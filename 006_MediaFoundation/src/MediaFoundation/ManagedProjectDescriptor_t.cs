@@ -4,7 +4,6 @@ using System.IO.Compression;
 using System.Linq;
 using Overlays;
 using Velmevex.Model;
-using Media;
 
 namespace MediaFoundation
 {
@@ -25,6 +24,38 @@ namespace MediaFoundation
         private WidgetDockIntf_t mTitleDock;
         private WidgetDockIntf_t mGaugeDock;
         private UInt64 mEstimatedFileSize;
+
+        /// <summary>
+        /// The clips in their order, with the project's transitions (one more than the clips:
+        /// fade-in, those between clips, fade-out), to be written at aWidth by aHeight to
+        /// aDestinationFilePath. The descriptor takes the docks, and disposes them with itself.
+        /// </summary>
+        public ManagedProjectDescriptor_t(IList<ManagedClipDescriptor_t> aClips, IList<ManagedClipDescriptor_t> aMusicTracks, IList<Velmevex.Model.ClipTransition_t> aTransitions,
+            Overlays.ManagedOverlayDataProvider_t aProvider, WidgetDockIntf_t aTitleDock, WidgetDockIntf_t aGaugeDock, int aWidth, int aHeight, string aDestinationFilePath)
+        {
+            mProjectDescriptor = new Video_Editing.ManagedProjectDescriptor_t(Video_Editing.Native_Methods_t.ConstructProject(aWidth, aHeight, aDestinationFilePath));
+            mClips = aClips;
+            mMusicTracks = aMusicTracks;
+            mTransitions = aTransitions;
+            mProvider = aProvider;
+            mTitleDock = aTitleDock;
+            mGaugeDock = aGaugeDock;
+            foreach (var lClip in mClips)
+                Video_Editing.Native_Methods_t.AddClip((Int32)mProjectDescriptor, lClip.NativeClip());
+            foreach (var lTrack in mMusicTracks)
+                Video_Editing.Native_Methods_t.AddMusicTrack((Int32)mProjectDescriptor, lTrack.NativeClip());
+            SetClipTransitions();
+        }
+
+        internal Int32 NativeDescriptor()
+        {
+            return (Int32)mProjectDescriptor;
+        }
+
+        public string DestinationFilePath
+        {
+            get { return Video_Editing.Native_Methods_t.Get_ManagedProjectDescriptor_mDestinationFilePath((Int32)mProjectDescriptor); }
+        }
 
         /// <summary>
         /// Fields are nulled after disposal so a second call does not dispose the same dock twice.
@@ -78,17 +109,17 @@ namespace MediaFoundation
             // applied.
             if (mClips != null && mTransitions != null && mClips.Count > 0 && mTransitions.Count > 0 && ((mClips.Count + 1) == mTransitions.Count))
             {
-                if (mTransitions[0].Type != ClipTransition_t.TransitionType_t.Type_None)
+                if (mTransitions[0].Type != ClipTransition_t.TransitionType_t.eNone)
                     mClips[0].FadeIn = mTransitions[0];
-                if (mTransitions[mTransitions.Count - 1].Type != ClipTransition_t.TransitionType_t.Type_None)
+                if (mTransitions[mTransitions.Count - 1].Type != ClipTransition_t.TransitionType_t.eNone)
                     mClips[mClips.Count - 1].FadeOut = mTransitions[mTransitions.Count - 1];
-                // The running position starts at the end of the first clip and advances by each
-                // following clip's duration.
+                // The running position, in seconds like the clips' durations, starts at the end
+                // of the first clip and advances by each following clip's duration.
                 double lEstimatedDuration = mClips[0].Duration;
                 for (int i = 1; i < (mTransitions.Count - 1); ++i)
                 {
                     Velmevex.Model.ClipTransition_t lTransition = mTransitions[i];
-                    if (lTransition.Type != Velmevex.Model.ClipTransition_t.TransitionType_t.Type_None)
+                    if (lTransition.Type != Velmevex.Model.ClipTransition_t.TransitionType_t.eNone)
                     {
                         // A transition with zero length is not sent to the native side, but the
                         // position still advances past the next clip.
@@ -98,8 +129,8 @@ namespace MediaFoundation
                             // previous clip. For example, a first clip of 100 and a transition of
                             // 20 start it at 80. A second clip of 50 then moves the position to
                             // 130.
-                            lEstimatedDuration -= lTransition.Duration.Ticks;
-                            Video_Editing.Native_Methods_t.SetClipTransition((Int32)mProjectDescriptor, lTransition.Type, lEstimatedDuration, lTransition.Duration.Ticks);
+                            lEstimatedDuration -= lTransition.Duration.TotalSeconds;
+                            Video_Editing.Native_Methods_t.SetClipTransition((Int32)mProjectDescriptor, lTransition.Type, lEstimatedDuration, lTransition.Duration.TotalSeconds);
                         }
                     }
                     lEstimatedDuration += mClips[i].Duration;
