@@ -50,6 +50,20 @@ namespace Native
          }
       }
 
+      /// <summary>
+      /// A handle on a new native telemetry manager, LRU or preloaded.
+      /// </summary>
+      public static unsafe NativeTelemetryManagerHandle MakeManager(bool aPreloaded)
+      {
+         var lHandle = new NativeTelemetryManagerHandle();
+         std.TelemetryManagerSharedPtr lManager;
+         Module1.MakeTelemetryManager(&lManager, aPreloaded);
+         lHandle.Reset(&lManager);
+         // The handle holds its own copy; the reference of the local one is dropped.
+         NativeHelpers.ReleaseReference(*((uint*)&lManager + 1));
+         return lHandle;
+      }
+
       private void DisposeHandle()
       {
          Reset();

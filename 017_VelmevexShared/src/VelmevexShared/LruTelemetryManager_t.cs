@@ -8,14 +8,9 @@ namespace VelmevexShared
    {
       private readonly NativeTelemetryManagerHandle mNativeManager;
 
-      public unsafe LruTelemetryManager_t()
+      public LruTelemetryManager_t()
       {
-         mNativeManager = new NativeTelemetryManagerHandle();
-         std.TelemetryManagerSharedPtr lManager;
-         Module1.MakeTelemetryManager(&lManager, false);
-         mNativeManager.Reset(&lManager);
-         // The handle holds its own copy; the reference of the local one is dropped.
-         NativeHelpers.ReleaseReference(*((uint*)&lManager + 1));
+         mNativeManager = NativeTelemetryManagerHandle.MakeManager(false);
       }
 
       /// <summary>

@@ -7,14 +7,9 @@ namespace VelmevexShared
     {
         private readonly NativeTelemetryManagerHandle mNativeManager;
 
-        public unsafe PreloadedTelemetryManager_t()
+        public PreloadedTelemetryManager_t()
         {
-            mNativeManager = new NativeTelemetryManagerHandle();
-            std.TelemetryManagerSharedPtr lManager;
-            Module1.MakeTelemetryManager(&lManager, true);
-            mNativeManager.Reset(&lManager);
-            // The handle holds its own copy; the reference of the local one is dropped.
-            NativeHelpers.ReleaseReference(*((uint*)&lManager + 1));
+            mNativeManager = NativeTelemetryManagerHandle.MakeManager(true);
         }
 
         public int NativeTelemetryManager()
