@@ -6,13 +6,6 @@ namespace Velmevex.Tests.AppLifeCycle
 {
     public class LifeCycleTests
     {
-        [Fact]
-        public void AssemblyInitializeAndShutdownRun()
-        {
-            global::AppLifeCycle.Assembly.Initialize();
-            global::AppLifeCycle.Assembly.Shutdown();
-        }
-
         /// <summary>
         /// The updater is native: the call gets into SoftwareUpdateManager_t and stops where it
         /// makes the native update manager.

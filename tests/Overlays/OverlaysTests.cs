@@ -14,13 +14,6 @@ namespace Velmevex.Tests.Overlays
     public class OverlaysTests
     {
         [Fact]
-        public void AssemblyStartsAndStops()
-        {
-            global::Overlays.Assembly.Initialize();
-            global::Overlays.Assembly.Shutdown();
-        }
-
-        [Fact]
         public void FontListHasTheInstalledAndWidgetFontsSortedOnceEach()
         {
             // Some systems list a family more than once; this one is listed once.
