@@ -33,7 +33,6 @@ namespace Velmevex.Tests.Export
         public ExportLibrary_t()
         {
             mAppPath = Path.Combine(Folder, "Dorleren", "VELMEVEX Edit", "Database", "2");
-            Directory.CreateDirectory(PhotosFolderPath());
             var lConversion = new ConversionService_t();
             var lMovies = new[] { "Descent", "Climb" }.Select(aName => LibraryTests.MakeRawMovie(VideoTests.MakeVideo("320x240", "30"), aName, TimeSpan.FromSeconds(1))).ToList();
             lMovies.ForEach(new SavingService_t(lConversion, this).SaveVideo);

@@ -22,8 +22,6 @@ namespace Velmevex.Tests.VelmevexServiceSerialization
             public TempPaths_t()
             {
                 mAppPath = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
-                Directory.CreateDirectory(VideosFolderPath());
-                Directory.CreateDirectory(PhotosFolderPath());
             }
         }
 

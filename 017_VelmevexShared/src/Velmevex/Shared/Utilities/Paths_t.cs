@@ -6,7 +6,8 @@ namespace Velmevex.Shared.Utilities
 {
     /// <summary>
     /// The library lives under mAppPath: Videos/&lt;guid&gt;/video.xml and Photos/&lt;guid&gt;/photo.xml,
-    /// a media's GPS logs beside its record, and the exporter's settings file.
+    /// a media's GPS logs beside its record, and the exporter's settings file. The folders are made
+    /// when missing.
     /// </summary>
     public class Paths_t : PathsIntf_t
     {
@@ -17,12 +18,12 @@ namespace Velmevex.Shared.Utilities
 
         public string VideosFolderPath()
         {
-            return Path.Combine(mAppPath, "Videos");
+            return Directory.CreateDirectory(Path.Combine(mAppPath, "Videos")).FullName;
         }
 
         public string PhotosFolderPath()
         {
-            return Path.Combine(mAppPath, "Photos");
+            return Directory.CreateDirectory(Path.Combine(mAppPath, "Photos")).FullName;
         }
 
         /// <summary>
