@@ -1,7 +1,7 @@
 // Stands in for the error-report server, which cannot be had here. AppLifeCycle's ErrorManager_t
 // posts each report to the address its ErrorReportUrl setting names; this receiver listens at such
 // an address on this machine and keeps every report it takes as a file in the folder it is given.
-// Run: ErrorReportReceiver.exe http://127.0.0.1:PORT/ FOLDER
+// Run: ErrorReportReceiver.exe http://127.0.0.1:8765/ FOLDER (the desktop program's ErrorReportUrl)
 using System;
 using System.IO;
 using System.Net;
@@ -19,6 +19,15 @@ namespace ErrorReportReceiver
         {
             mFolder = aFolder;
             Directory.CreateDirectory(aFolder);
+            // New reports are numbered after those already in the folder.
+            foreach (string file in Directory.GetFiles(aFolder, "report-*.txt"))
+            {
+                int number;
+                if (int.TryParse(Path.GetFileNameWithoutExtension(file).Substring("report-".Length), out number))
+                {
+                    mCount = Math.Max(mCount, number);
+                }
+            }
             mListener.Prefixes.Add(aUrl);
             mListener.Start();
             mListener.BeginGetContext(OnRequest, null);
@@ -56,8 +65,8 @@ namespace ErrorReportReceiver
         {
             using (new ErrorReportReceiver_t(aArgs[0], aArgs[1]))
             {
-                Console.WriteLine("Keeping error reports in " + aArgs[1] + "; press Enter to stop.");
-                Console.ReadLine();
+                Console.WriteLine("Keeping error reports in " + aArgs[1] + " until the process is ended.");
+                Thread.Sleep(Timeout.Infinite);
             }
         }
     }
