@@ -750,6 +750,7 @@ namespace Velmevex.View.TimeLine
             if (Project != null)
             {
                 aController.InitializeData(Project);
+                aController.SetScale((float) Scale);
                 InitializeViewPort();
             }
         }

@@ -441,7 +441,8 @@ namespace Velmevex.View.TimeLine
         /// <summary>
         /// Creates the native timeline with its slave, then the bridge giving it the native copy of
         /// aProject (through HandleProjectContentChanged), the listener of its changes to that
-        /// project and the selection handlers. Shutdown undoes each of these.
+        /// project and the selection handlers; then the stored time, play state and selection.
+        /// Shutdown undoes each of these.
         /// </summary>
         public void InitializeData(ProjectIntf_t aProject)
         {
@@ -454,6 +455,14 @@ namespace Velmevex.View.TimeLine
 
             Module1.GetNotifications().InitializeNotifications(mTimeLineRenderer.Value, mProjectBridge.GetHandle().NativeProject->Id());
             RegisterForNotifications();
+
+            // What was stored while there was no native timeline reaches the new one.
+            CurrentTime = mCurrentTime;
+            IsPlaying = mIsPlaying;
+            if (mSelectedObject != null)
+            {
+                SetSelection();
+            }
         }
 
         public void InitializeUserInput(UIElement aControl)
