@@ -18,12 +18,12 @@ namespace Velmevex.Shared.Utilities
 
         public string VideosFolderPath()
         {
-            return Directory.CreateDirectory(Path.Combine(mAppPath, "Videos")).FullName;
+            return MadeFolderPath(mAppPath, "Videos");
         }
 
         public string PhotosFolderPath()
         {
-            return Directory.CreateDirectory(Path.Combine(mAppPath, "Photos")).FullName;
+            return MadeFolderPath(mAppPath, "Photos");
         }
 
         /// <summary>
@@ -46,7 +46,7 @@ namespace Velmevex.Shared.Utilities
 
         public string PhotoFullPath(PhotoIntf_t aPhoto)
         {
-            return PhotoFullPath(MediaFolderPath(PhotosFolderPath(), aPhoto));
+            return PhotoFullPath(MadeFolderPath(PhotosFolderPath(), aPhoto.Guid.ToString()));
         }
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace Velmevex.Shared.Utilities
         /// </summary>
         public string VideoFolderPath(MediaIntf_t aMedia)
         {
-            return MediaFolderPath(VideosFolderPath(), aMedia);
+            return MadeFolderPath(VideosFolderPath(), aMedia.Guid.ToString());
         }
 
         public string ExporterSettingsPath()
@@ -78,9 +78,12 @@ namespace Velmevex.Shared.Utilities
             return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyPictures), "VELMEVEX");
         }
 
-        private static string MediaFolderPath(string aFolder, MediaIntf_t aMedia)
+        /// <summary>
+        /// The folder aName in aFolder, made when missing.
+        /// </summary>
+        private static string MadeFolderPath(string aFolder, string aName)
         {
-            var lPath = Path.Combine(aFolder, aMedia.Guid.ToString());
+            var lPath = Path.Combine(aFolder, aName);
             Directory.CreateDirectory(lPath);
             return lPath;
         }
