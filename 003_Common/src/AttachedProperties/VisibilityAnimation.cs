@@ -148,6 +148,14 @@ namespace Common.AttachedProperties
          Visibility theCurrentVisibility = theFrameworkElement.Visibility;
          if (theProposedVisibility == theCurrentVisibility)
          {
+            // A show that arrives while a fade runs stops that fade and keeps the element shown.
+            AnimationState theRunningState = GetAnimationState(theFrameworkElement);
+            if (theRunningState != null && theRunningState.AnimationStarted && theProposedVisibility == Visibility.Visible)
+            {
+               theRunningState.AnimationStarted = false;
+               theFrameworkElement.BeginAnimation(FrameworkElement.OpacityProperty, null);
+               theFrameworkElement.Opacity = theRunningState.VisibleOpacity;
+            }
             return aProposedValue;
          }
          AnimationState theAnimationState = GetAnimationState(theFrameworkElement);
@@ -181,6 +189,12 @@ namespace Common.AttachedProperties
          theDoubleAnimation.SetValue(Timeline.DesiredFrameRateProperty, cAnimationFrameRate);
          theDoubleAnimation.Completed += delegate(object sender, EventArgs eventArgs)
          {
+            // A fade that was stopped by a later show request applies nothing.
+            AnimationState theCompletedState = GetAnimationState(theFrameworkElement);
+            if (theCompletedState != null && !theCompletedState.AnimationStarted)
+            {
+               return;
+            }
             // When showing, no second coercion follows, so the flag is cleared here instead.
             if (theProposedVisibility == Visibility.Visible)
             {
