@@ -52,11 +52,11 @@ namespace Common.Behaviors
          {
             if (aArgs.NewItems != null && aArgs.NewItems.Count > 0)
             {
-               AssociatedObject.Items.OfType<DependencyObject>().ForEach(aDependencyObject => AddVisibilityChangedHandler(aDependencyObject));
+               aArgs.NewItems.OfType<DependencyObject>().ForEach(aDependencyObject => AddVisibilityChangedHandler(aDependencyObject));
             }
             if (aArgs.OldItems != null && aArgs.OldItems.Count > 0)
             {
-               AssociatedObject.Items.OfType<DependencyObject>().ForEach(aDependencyObject => RemoveVisibilityChangedHandler(aDependencyObject));
+               aArgs.OldItems.OfType<DependencyObject>().ForEach(aDependencyObject => RemoveVisibilityChangedHandler(aDependencyObject));
             }
          }
 
