@@ -37,7 +37,7 @@ namespace Common.Behaviors
             "SelectedItems",
             typeof(ObservableCollection<object>),
             typeof(MultiSelectBehavior_t),
-            new UIPropertyMetadata(OnSelectedItemsChanged));
+            new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, OnSelectedItemsChanged));
 
 
         public ObservableCollection<object> SelectedItems
@@ -188,24 +188,29 @@ namespace Common.Behaviors
             }
 
             // Set ViewModel's SelectedItem property
-            SelectedItems = newSelectedItems;
+            SetCurrentValue(SelectedItemsProperty, newSelectedItems);
 
             mIsSelectingItems = false;
         }
 
         /// <summary>
-        /// AssociatedObject is already set here, so assigning an empty collection also runs the
-        /// change callback and clears the view's selection.
+        /// AssociatedObject is already set here, so assigning an empty collection when none is set
+        /// also runs the change callback and clears the view's selection; an existing collection is
+        /// applied to the view.
         /// </summary>
         protected override void OnAttached()
         {
             base.OnAttached();
 
-            // Init the dependency properties.
-            SelectedItems = new ObservableCollection<object>();
-
             // React on View's selection change to update source.
             AssociatedObject.SelectionChanged += HandleViewSelectionChanged;
+
+            // Init the dependency properties.
+            if (SelectedItems == null)
+                SetCurrentValue(SelectedItemsProperty, new ObservableCollection<object>());
+            else
+                HandleCollectionSelectedItemsChanged(this,
+                    new DependencyPropertyChangedEventArgs(SelectedItemsProperty, null, SelectedItems));
         }
 
         protected override void OnDetaching()
