@@ -78,6 +78,10 @@ namespace Velmevex.Tests.Common
             lCollection.Remove(lFirst);
             lFirst.Change("Name");
             Assert.Equal(2, lChanged);
+
+            lCollection.Clear();
+            lAdded.Change("Name");
+            Assert.Equal(2, lChanged);
         }
     }
 }

@@ -23,7 +23,7 @@ namespace Common.Collections
         public ObservableCollectionExt_t()
             : base()
         {
-            // Subscribes to each item added later. Unsubscribing happens only through OldItems.
+            // Subscribes to each item added later. Unsubscribing happens through OldItems, or in ClearItems.
             CollectionChanged += HandleCollectionChanged;
         }
 
@@ -81,6 +81,22 @@ namespace Common.Collections
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// Clear raises Reset without OldItems, so the items are unsubscribed here first.
+        /// </summary>
+        protected override void ClearItems()
+        {
+            foreach (var aItem in this)
+            {
+                if (aItem != null)
+                {
+                    ((INotifyPropertyChanging)aItem).PropertyChanging -= HandleItemPropertyChanging;
+                    ((INotifyPropertyChanged)aItem).PropertyChanged -= HandleItemPropertyChanged;
+                }
+            }
+            base.ClearItems();
         }
 
         private void HandleItemPropertyChanged(object aSender, PropertyChangedEventArgs aArgs)
