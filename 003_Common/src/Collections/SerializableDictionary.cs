@@ -53,7 +53,10 @@ namespace Common.Collections
         public void ReadXml(XmlReader aReader)
         {
             if (aReader.IsEmptyElement)
+            {
+                aReader.Read();
                 return;
+            }
 
             // The wrapper's name is remembered so that reading stops at its end tag, whatever the
             // root was named.
