@@ -46,19 +46,14 @@ namespace Common.Controls
                 return null;
             }
 
-            var lItemsControlOffset = lGroupItem.TranslatePoint(new Point(), lItemsControl);
+            var lItemsControlOffset = TranslatePoint(new Point(), lPresenter);
 
             // These names are swapped: lRow holds the column within a row and lCol the row number.
             // With 4 columns, index 6 gives lRow 2 and lCol 1.
             int lRow = lIndex % Columns;
             int lCol = lIndex / Columns;
 
-            // Any item not in the first column is pushed down one extra row. With 4 columns, index
-            // 6 lands at row 2 rather than row 1.
-            if(lRow != 0)
-            {
-                lCol++;
-            }
+            // With 4 columns, index 6 lands at row 1.
 
             double lItemY = 0;
             double lItemX = 0;
