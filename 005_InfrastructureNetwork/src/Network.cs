@@ -316,7 +316,10 @@ namespace Infrastructure.Network
             }
             catch (System.Net.WebException ex)
             {
-                downloader.ProcessDownloadFailed(ErrorType_t.eNetworkError, ex.Message);
+                if (!(downloader.mAbort))
+                {
+                    downloader.ProcessDownloadFailed(ErrorType_t.eNetworkError, ex.Message);
+                }
             }
         }
         private static void ReadResponseCallBack(System.IAsyncResult anAsyncResult)
@@ -345,7 +348,10 @@ namespace Infrastructure.Network
             {
                 // Any exception here is reported as eFailedWriteToFile, including failures while
                 // reading from the network.
-                downloader.ProcessDownloadFailed(ErrorType_t.eFailedWriteToFile, ex.Message);
+                if (!(downloader.mAbort))
+                {
+                    downloader.ProcessDownloadFailed(ErrorType_t.eFailedWriteToFile, ex.Message);
+                }
             }
         }
         private static void WriteFileCallBack(System.IAsyncResult anAsyncResult)
@@ -358,7 +364,7 @@ namespace Infrastructure.Network
                 {
                     // When the total is zero, the progress event is skipped to avoid dividing by
                     // zero.
-                    if (downloader.mDownloadTotalSize != 0)
+                    if (downloader.mDownloadTotalSize > 0)
                     {
                         // Progress is a fraction, for example 8192 of 32768 bytes gives 0.25.
                         // mDownloadedSize was counted when the read finished.

@@ -38,9 +38,12 @@ namespace Velmevex.Tests.InfrastructureNetwork
                     while (lListener.IsListening)
                     {
                         var lContext = lListener.GetContext();
-                        if (lContext.Request.Url.AbsolutePath == "/file")
+                        if (lContext.Request.Url.AbsolutePath == "/file" || lContext.Request.Url.AbsolutePath == "/chunked")
                         {
-                            lContext.Response.ContentLength64 = aBody.Length;
+                            if (lContext.Request.Url.AbsolutePath == "/file")
+                                lContext.Response.ContentLength64 = aBody.Length;
+                            else
+                                lContext.Response.SendChunked = true;
                             lContext.Response.OutputStream.Write(aBody, 0, aBody.Length);
                         }
                         else
@@ -87,6 +90,12 @@ namespace Velmevex.Tests.InfrastructureNetwork
                 Assert.Equal(lBody, File.ReadAllBytes(lPath));
                 Assert.True(lProgress.Count >= 3);
                 Assert.Equal(1.0, lProgress.Last());
+
+                // Without a length, the download completes with no progress.
+                lProgress.Clear();
+                Assert.IsType<DownloadCompletedEventArgs_t>(Download("http://127.0.0.1:" + lPort + "/chunked", lPath, lProgress));
+                Assert.Equal(lBody, File.ReadAllBytes(lPath));
+                Assert.Empty(lProgress);
 
                 var lFailed = Download("http://127.0.0.1:" + lPort + "/missing", lPath, new List<double>());
                 Assert.Equal(ErrorType_t.eNetworkError, Assert.IsType<DownloadFailedEventArgs_t>(lFailed).ErrorType);
