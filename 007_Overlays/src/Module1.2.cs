@@ -46,8 +46,8 @@ internal partial class Module1
     }
 
     IntervalMarkingsTag_t lNewMarkings = new IntervalMarkingsTag_t();
-    // Only this overload inserts at index 0, so every index in the observable list shifts by one;
-    // the List overload appends instead.
+    // This overload inserts at index 0, so every index in the observable list shifts by one;
+    // the List overload inserts at index 0 as well.
     aComponents.Insert(0, lNewMarkings); // markings go on first position
     return lNewMarkings;
   }
@@ -64,7 +64,7 @@ internal partial class Module1
     }
 
     IntervalMarkingsTag_t lNewMarkings = new IntervalMarkingsTag_t();
-    aComponents.Add(lNewMarkings);
+    aComponents.Insert(0, lNewMarkings); // markings go on first position
     return lNewMarkings;
   }
 
