@@ -82,6 +82,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static BaseRef* AssignVi(BaseRef* self, BaseRef* _Right)
     {
+        DisposeZi((SharedPointer*)self);
         SwapZi((SharedPointer*)self, (SharedPointer*)_Right);
         return self;
     }
@@ -229,6 +230,7 @@ internal partial class Module1
 
     internal unsafe static BufferRef* AssignXc(BufferRef* self, BufferRef* _Right)
     {
+        DisposeAal((AllocRef*)self);
         SwapAal((AllocRef*)self, (AllocRef*)_Right);
         return self;
     }
