@@ -75,9 +75,6 @@ namespace Velmevex.Model
             {
                 RawMovie = aVideo
             };
-            // This adds a second subscription on top of the one the RawMovie setter made, so the
-            // handler runs twice for each change.
-            lClip.RawMovie.PropertyChanged += lClip.HandleRawMoviePropertyChanged;
 
             return lClip;
         }
@@ -101,7 +98,6 @@ namespace Velmevex.Model
             {
                 RawMovie = RawMovie
             };
-            lClip.RawMovie.PropertyChanged += lClip.HandleRawMoviePropertyChanged;
 
             return lClip;
         }
@@ -124,7 +120,6 @@ namespace Velmevex.Model
             {
                 RawMovie = RawMovie
             };
-            lClip.RawMovie.PropertyChanged += lClip.HandleRawMoviePropertyChanged;
 
             return lClip;
         }
@@ -146,7 +141,6 @@ namespace Velmevex.Model
                 mMultiCamIndex = aMultiCamIndex,
                 RawMovie = aNewRawMovie
             };
-            lClip.RawMovie.PropertyChanged += lClip.HandleRawMoviePropertyChanged;
 
             return lClip;
         }

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using Common.Utilities;
 using Velmevex.Model;
+using Velmevex.Tests.DorlerenMediaMetadata;
+using Velmevex.Tests.VelmevexServiceSerialization;
 using Xunit;
 
 namespace Velmevex.Tests.VelmevexModel
@@ -90,6 +92,24 @@ namespace Velmevex.Tests.VelmevexModel
             ((VideoClip_t)lProject.Clips[1]).PlaybackSpeed = 4;
             Assert.Equal(new[] { VideoClip_t.PlaybackSpeedPropertyName }, lChanging);
             Assert.Equal(S(17.5), lProject.ProjectDuration);
+        }
+
+        [Fact]
+        public void AClipPassesOnEachChangeOfItsCurrentMovieOnce()
+        {
+            var lVideo = VideoTests.MakeVideo("160x120", "30");
+            var lMovie = LibraryTests.MakeRawMovie(lVideo, "Ride", S(1));
+            var lClip = VideoClip_t.MakeFromVideo(lMovie);
+            var lChanged = new List<string>();
+            lClip.PropertyChanged += (aSender, aArgs) => lChanged.Add(aArgs.PropertyName);
+
+            lMovie.IsMissing = !lMovie.IsMissing;
+            Assert.Equal(new[] { VideoClip_t.MediaMissingPropertyName }, lChanged);
+
+            lClip.RawMovie = LibraryTests.MakeRawMovie(lVideo, "Climb", S(1));
+            lChanged.Clear();
+            lMovie.IsMissing = !lMovie.IsMissing;
+            Assert.Empty(lChanged);
         }
     }
 }
