@@ -65,9 +65,13 @@ namespace Velmevex.Service.Playable
                     int theExitCode;
                     lock (mProcessLock)
                     {
-                        mCommunicationService.EndListenForEvents(mExportProcess);
-                        theExitCode = mExportProcess.ExitCode;
-                        mExportProcess = null;
+                        var theExitedProcess = (Process)aSender;
+                        mCommunicationService.EndListenForEvents(theExitedProcess);
+                        theExitCode = theExitedProcess.ExitCode;
+                        if (mExportProcess == theExitedProcess)
+                        {
+                            mExportProcess = null;
+                        }
                     }
 
                     if (theExitCode != 0)

@@ -166,6 +166,21 @@ namespace Velmevex.Tests.Export
         }
 
         [Fact]
+        public async Task ANewExportReplacesTheOneThatIsRunning()
+        {
+            var lService = Service(new Reporter_t());
+            var lFirst = lService.ExportMp4(mLibrary.Settings(Output()));
+            var lPath = Output();
+            var lSecond = lService.ExportMp4(mLibrary.Settings(lPath));
+
+            // Both end, the first whether it was stopped or ran to its end.
+            var lBoth = Task.WhenAll(lSecond, lFirst.ContinueWith(aTask => 0));
+            Assert.Same(lBoth, await Task.WhenAny(lBoth, Task.Delay(TimeSpan.FromMinutes(1))));
+            await lSecond;
+            Assert.Equal(160, Dorleren.Media.Metadata.Video_t.FromFilePath(lPath).Width);
+        }
+
+        [Fact]
         public async Task AFailedExportProcessFailsTheTask()
         {
             var lError = await Assert.ThrowsAsync<ManagedExportException_t>(() => Service(new Reporter_t()).ExportMp4(mLibrary.Settings(Output("missing"))));
