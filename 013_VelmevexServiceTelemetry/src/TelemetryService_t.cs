@@ -72,9 +72,9 @@ namespace Velmevex.Service.Telemetry
             // Clip positions are in media time; scaling by the media rate adjustment turns them
             // into log time from the log's absolute start.
             var theStartTime = aClip.Media.GpsLogInfo.AbsoluteStartTime + aClip.StartPosition * aClip.Media.PlaybackRateAdjustment;
-            // The end is added to the computed start, not to the log start, so the window length
-            // is EndPosition scaled by the rate.
-            var theEndTime = theStartTime + aClip.EndPosition * aClip.Media.PlaybackRateAdjustment;
+            // The end is added to the log start, like the start, so the window length
+            // is EndPosition minus StartPosition, scaled by the rate.
+            var theEndTime = aClip.Media.GpsLogInfo.AbsoluteStartTime + aClip.EndPosition * aClip.Media.PlaybackRateAdjustment;
 
             return GetPolyline(aTelemetry, theStartTime, theEndTime, aClipStartTime, aClip.PlaybackSpeed.Value);
         }

@@ -55,6 +55,11 @@ namespace Velmevex.Tests.VelmevexServiceTelemetry
             Assert.Null(mTelemetryService.GetPolyline(null));
 
             var lOwn = mTelemetryService.CreateTelemetryFromFile(mOwnLog, "B", CancellationToken.None);
+            // The clip's 10-20 s end before log B, which begins 25 s into the media.
+            var lTrimmed = new VideoClip_t(Guid.NewGuid(), mMedia[2].Guid, true, TimeSpan.FromSeconds(10), TimeSpan.FromSeconds(20), null, 1.0, 1.0f, "", false) { RawMovie = mMedia[2] };
+            mMedia[2].GpsLogInfo.AbsoluteStartTime = cTen.AddHours(1).AddSeconds(-25);
+            Assert.False(mTelemetryService.GetPolyline(lOwn, lTrimmed, TimeSpan.Zero).HasPoints());
+            mMedia[2].GpsLogInfo.AbsoluteStartTime = cTen.AddHours(1);
             var lPolylines = mTelemetryService.GetPolylines(new Dictionary<MediaIntf_t, Telemetry_t> { { mMedia[0], lTelemetry }, { mMedia[2], lOwn } }, mProject.Clips).ToList();
             Assert.Equal(2, lPolylines.Count);
             Assert.All(lPolylines, aPolyline => Assert.True(aPolyline.HasPoints()));
