@@ -375,7 +375,11 @@ namespace Velmevex.Service.Telemetry
                     {
                         var theTelemetries = TelemetryUtilities_t.ReadTelemetryFromGpsFile(theFilePath, aCancellationToken);
 
-                        aCancellationToken.ThrowIfCancellationRequested();
+                        if (aCancellationToken.IsCancellationRequested)
+                        {
+                            theTelemetries.ToList().ForEach(aNamedTelemetry => aNamedTelemetry.Dispose());
+                            aCancellationToken.ThrowIfCancellationRequested();
+                        }
 
                         // The first file to give a name wins; later telemetries with that name are
                         // dropped and not disposed here.
@@ -406,6 +410,12 @@ namespace Velmevex.Service.Telemetry
                     theNamedTelemetries.Remove(theLastNamedTelemetry);
                     theLastNamedTelemetry.Dispose();
                 }
+            }
+            catch (OperationCanceledException)
+            {
+                theNamedTelemetries.ForEach(aNamedTelemetry => aNamedTelemetry.Dispose());
+
+                throw;
             }
 
             return theNamedTelemetries;
