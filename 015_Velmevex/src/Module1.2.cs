@@ -532,7 +532,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static std.SharedHandle* MoveAssignFrom(std.SharedHandle* handle, std.SharedHandle* right) {
-        SwapSharedPointer((std.SharedPointerStorage*)handle, (std.SharedPointerStorage*)right);
+        SwapShared((std.SharedPointerStorage*)handle, (std.SharedPointerStorage*)right);
         return handle;
     }
 
