@@ -673,8 +673,8 @@ namespace Velmevex.View.TimeLine
                 {
                     RenderingControllerIntf_t aIntf
                         = mRenderingController.get();
-                    Idle aIdle = aIntf.Idle;
-                    ITimerIntf_t aTimer = aIdle.Timer;
+                    Idle aIdle = aIntf != null ? aIntf.Idle : null;
+                    ITimerIntf_t aTimer = aIdle != null ? aIdle.Timer : null;
 
                     TearDownRendering();
 
@@ -689,8 +689,14 @@ namespace Velmevex.View.TimeLine
                     // that's fine. In the future well will add a flag
                     // to avoid the assert.
                     //
-                    aTimer.Remove();
-                    aIdle.Shutdown();
+                    if (aTimer != null)
+                    {
+                        aTimer.Remove();
+                    }
+                    if (aIdle != null)
+                    {
+                        aIdle.Shutdown();
+                    }
                 }
                 finally
                 {
@@ -1127,7 +1133,20 @@ namespace Velmevex.View.TimeLine
 
         private void HandleMainWindowClosed(object aSender, System.EventArgs aArgs)
         {
+            RenderingControllerIntf_t aIntf = mRenderingController.get();
+            Idle aIdle = aIntf != null ? aIntf.Idle : null;
+            ITimerIntf_t aTimer = aIdle != null ? aIdle.Timer : null;
+
             TearDownRendering();
+
+            if (aTimer != null)
+            {
+                aTimer.Remove();
+            }
+            if (aIdle != null)
+            {
+                aIdle.Shutdown();
+            }
             // Releasing the controller here leaves the wrapper empty for the rest of this
             // control's lifetime.
             mRenderingController.reset(null);
