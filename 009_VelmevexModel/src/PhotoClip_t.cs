@@ -195,9 +195,6 @@ namespace Velmevex.Model
             // A new photo clip shows overlays, has no stats start point and lasts three seconds.
             PhotoClip_t lNewPhotoClip = new PhotoClip_t(lGuid, aPhoto.Guid, true, null, lThumbnail, TimeSpan.FromSeconds(3));
             lNewPhotoClip.Photo = aPhoto;
-            // The Photo setter has already subscribed this handler, so this line adds it a second
-            // time and each photo event reaches the clip twice.
-            lNewPhotoClip.Photo.PropertyChanged += lNewPhotoClip.HandlePhotoPropertyChanged;
             return lNewPhotoClip;
         }
 
@@ -217,7 +214,6 @@ namespace Velmevex.Model
 
             PhotoClip_t lNewPhotoClip = new PhotoClip_t(lGuid, this.MediaId, this.ShowOverlays, this.StatsStartPointTime, lThumbnail, this.EndPosition);
             lNewPhotoClip.Photo = this.Photo;
-            lNewPhotoClip.Photo.PropertyChanged += lNewPhotoClip.HandlePhotoPropertyChanged;
             return lNewPhotoClip;
         }
 
@@ -236,7 +232,6 @@ namespace Velmevex.Model
             PhotoClip_t lNewPhotoClip = new PhotoClip_t(lGuid, this.MediaId, this.ShowOverlays, this.StatsStartPointTime, lThumbnail, this.EndPosition);
             // Clones share the same photo object; only the thumbnail file is duplicated.
             lNewPhotoClip.Photo = this.Photo;
-            lNewPhotoClip.Photo.PropertyChanged += lNewPhotoClip.HandlePhotoPropertyChanged;
             return lNewPhotoClip;
         }
 
