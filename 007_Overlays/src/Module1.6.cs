@@ -476,6 +476,7 @@ internal partial class Module1
 
     internal static unsafe std.FactoryPtr* AssignHandle(std.FactoryPtr* target, std.FactoryPtr* _Right)
     {
+        ReleaseCounted(target);
         SwapSharedPointer((std.FactorySharedPtr*)target, (std.FactorySharedPtr*)_Right);
         return target;
     }
@@ -1272,6 +1273,7 @@ internal partial class Module1
 
     internal static unsafe std.RawVectorBase* AssignContainer(std.RawVectorBase* target, std.RawVectorBase* _Right)
     {
+        ReleaseRawVector(target);
         MoveAssignContainer((std.StringBuffer*)target, (std.StringBuffer*)_Right);
         return target;
     }
