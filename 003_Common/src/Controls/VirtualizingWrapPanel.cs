@@ -46,29 +46,26 @@ namespace Common.Controls
                 return null;
             }
 
-            var lItemsControlOffset = TranslatePoint(new Point(), lPresenter);
+            var lPanelOffset = TranslatePoint(new Point(), lPresenter);
 
-            // These names are swapped: lRow holds the column within a row and lCol the row number.
-            // With 4 columns, index 6 gives lRow 2 and lCol 1.
-            int lRow = lIndex % Columns;
-            int lCol = lIndex / Columns;
-
-            // With 4 columns, index 6 lands at row 1.
+            // With 4 columns, index 6 gives lCol 2 and lRow 1.
+            int lCol = lIndex % Columns;
+            int lRow = lIndex / Columns;
 
             double lItemY = 0;
             double lItemX = 0;
 
             if(mItemSize != null)
             {
-                lItemY = mItemSize.Value.Height * lCol;
-                lItemX = mItemSize.Value.Width * lRow;
+                lItemY = mItemSize.Value.Height * lRow;
+                lItemX = mItemSize.Value.Width * lCol;
             }
 
             // mItemSize.Value is read here even when the check above found it null.
-            var lRowBounds = new Rect(new Point(lItemsControlOffset.X + lItemX, lItemsControlOffset.Y + lItemY),
+            var lItemBounds = new Rect(new Point(lPanelOffset.X + lItemX, lPanelOffset.Y + lItemY),
                                       new Size(mItemSize.Value.Width, mItemSize.Value.Height));
 
-            lPresenter.BringIntoView(lRowBounds);
+            lPresenter.BringIntoView(lItemBounds);
 
             return null;
         }
