@@ -15,7 +15,7 @@ namespace Common.AttachedProperties
       /// <summary>
       /// Each fade lasts 300 ms and asks for 90 frames per second.
       /// </summary>
-      private const int cAnimationDurationMillisconds = 300;
+      private const int cAnimationDurationMilliseconds = 300;
       private const int cAnimationFrameRate = 90;
 
       /// <summary>
@@ -182,7 +182,7 @@ namespace Common.AttachedProperties
          }
          DoubleAnimation theDoubleAnimation = new DoubleAnimation
          {
-            Duration = new Duration(TimeSpan.FromMilliseconds(cAnimationDurationMillisconds)),
+            Duration = new Duration(TimeSpan.FromMilliseconds(cAnimationDurationMilliseconds)),
          };
          // Desired frame rate is set through the property because DoubleAnimation's initializer
          // does not expose it.
