@@ -46,8 +46,7 @@ internal partial class Module1
     }
 
     IntervalMarkingsTag_t lNewMarkings = new IntervalMarkingsTag_t();
-    // This overload inserts at index 0, so every index in the observable list shifts by one;
-    // the List overload inserts at index 0 as well.
+    // Both overloads insert at index 0, so every index in the list shifts by one.
     aComponents.Insert(0, lNewMarkings); // markings go on first position
     return lNewMarkings;
   }
