@@ -30,12 +30,12 @@ internal partial class FactoryHolder_t : IDisposable
 
     private unsafe FactoryHolder_t()
     {
-        mFactory = new clr.ha(Module1.CreateNetworkFactory());
+        mFactory = new clr.NetworkFactoryPtr_t(Module1.CreateNetworkFactory());
     }
 
     public unsafe network.FactoryIntf_t* Reference()
     {
-        return (network.FactoryIntf_t*)(clr.ha.op_PointerDereference(mFactory));
+        return clr.NetworkFactoryPtr_t.op_PointerDereference(mFactory);
     }
 
     public int RawPointer()
@@ -63,7 +63,7 @@ internal partial class FactoryHolder_t : IDisposable
         this.Dispose(true);
         GC.SuppressFinalize(this);
     }
-    private readonly clr.ha mFactory;
+    private readonly clr.NetworkFactoryPtr_t mFactory;
     /// <summary>
     /// A private static lock object, so no outside code can take the same lock.
     /// </summary>

@@ -11,12 +11,12 @@ namespace AppLifeCycle
 		private SoftwareUpdateManager_t()
 		{
 			mDeviceRequestList = new List<DeviceRequestInfo_t>();
-			mAppSoftwareUpdateObserver = new Runtime.mi(Module1.CreateAppSoftwareUpdateObserver());
-			mAppSoftwareUpdateManager = new Runtime.mh(Module1.CreateAppSoftwareUpdateManager(Runtime.mi.op_PointerDereference(mAppSoftwareUpdateObserver)));
-			mDeviceSoftwareUpdateObserver = new Runtime.mi(null);
-			mDeviceSoftwareUpdateManager = new Runtime.mh(null);
-			mOldDeviceSoftwareUpdateObserver = new Runtime.mi(null);
-			mOldDeviceSoftwareUpdateManager = new Runtime.mh(null);
+			mAppSoftwareUpdateObserver = new Runtime.SoftwareUpdateObserverPtr_t(Module1.CreateAppSoftwareUpdateObserver());
+			mAppSoftwareUpdateManager = new Runtime.SoftwareUpdateManagerPtr_t(Module1.CreateAppSoftwareUpdateManager(Runtime.SoftwareUpdateObserverPtr_t.op_PointerDereference(mAppSoftwareUpdateObserver)));
+			mDeviceSoftwareUpdateObserver = new Runtime.SoftwareUpdateObserverPtr_t(null);
+			mDeviceSoftwareUpdateManager = new Runtime.SoftwareUpdateManagerPtr_t(null);
+			mOldDeviceSoftwareUpdateObserver = new Runtime.SoftwareUpdateObserverPtr_t(null);
+			mOldDeviceSoftwareUpdateManager = new Runtime.SoftwareUpdateManagerPtr_t(null);
 		}
 
 		/// <summary>
@@ -29,14 +29,14 @@ namespace AppLifeCycle
 			mDeviceSoftwareUpdateObserver.Reset(Module1.CreateDeviceSoftwareUpdateObserver());
 			fixed (char* name = request.DeviceName, partNumber = request.DevicePartNumber)
 			{
-				mDeviceSoftwareUpdateManager.Reset(Module1.CreateDeviceSoftwareUpdateManager(Runtime.mi.op_PointerDereference(mDeviceSoftwareUpdateObserver), name, partNumber, request.DeviceSoftwareVersion));
+				mDeviceSoftwareUpdateManager.Reset(Module1.CreateDeviceSoftwareUpdateManager(Runtime.SoftwareUpdateObserverPtr_t.op_PointerDereference(mDeviceSoftwareUpdateObserver), name, partNumber, request.DeviceSoftwareVersion));
 			}
-			Module1.CheckForUpdate(Runtime.mh.op_PointerDereference(mDeviceSoftwareUpdateManager));
+			Module1.CheckForUpdate(Runtime.SoftwareUpdateManagerPtr_t.op_PointerDereference(mDeviceSoftwareUpdateManager));
 		}
 
 		public void OnDeviceSoftwareUpdateAvailable()
 		{
-			upd.SoftwareUpdateManager_t* manager = Runtime.mh.op_PointerDereference(mDeviceSoftwareUpdateManager);
+			upd.SoftwareUpdateManager_t* manager = Runtime.SoftwareUpdateManagerPtr_t.op_PointerDereference(mDeviceSoftwareUpdateManager);
 			Updates.OnDeviceSoftwareUpdateAvailable(this, new DeviceUpdateAvailableEventArgs_t(mDeviceRequestList[0].DeviceId, new string(Module1.VersionNumber(manager)), new string(Module1.UpdateSize(manager))));
 			FinishCheckForDeviceUpdate();
 		}
@@ -96,7 +96,7 @@ namespace AppLifeCycle
 
 		private upd.SoftwareUpdateManager_t* AppManager()
 		{
-			return Runtime.mh.op_PointerDereference(mAppSoftwareUpdateManager);
+			return Runtime.SoftwareUpdateManagerPtr_t.op_PointerDereference(mAppSoftwareUpdateManager);
 		}
 	}
 }

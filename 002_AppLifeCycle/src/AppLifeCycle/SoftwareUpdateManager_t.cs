@@ -14,12 +14,12 @@ namespace AppLifeCycle
 		private static readonly Object mSyncLock = new Object();		
 		private static SoftwareUpdateManager_t mInstance = null;
 		private UpdateModel_t mAppModel;
-		private readonly Runtime.mh mAppSoftwareUpdateManager;
-		private readonly Runtime.mi mAppSoftwareUpdateObserver;
-		private readonly Runtime.mh mDeviceSoftwareUpdateManager;
-		private readonly Runtime.mi mDeviceSoftwareUpdateObserver;
-		private readonly Runtime.mh mOldDeviceSoftwareUpdateManager;
-		private readonly Runtime.mi mOldDeviceSoftwareUpdateObserver;
+		private readonly Runtime.SoftwareUpdateManagerPtr_t mAppSoftwareUpdateManager;
+		private readonly Runtime.SoftwareUpdateObserverPtr_t mAppSoftwareUpdateObserver;
+		private readonly Runtime.SoftwareUpdateManagerPtr_t mDeviceSoftwareUpdateManager;
+		private readonly Runtime.SoftwareUpdateObserverPtr_t mDeviceSoftwareUpdateObserver;
+		private readonly Runtime.SoftwareUpdateManagerPtr_t mOldDeviceSoftwareUpdateManager;
+		private readonly Runtime.SoftwareUpdateObserverPtr_t mOldDeviceSoftwareUpdateObserver;
 		
 		/// <summary>
 		/// Index 0 is the device check in progress; the rest wait in arrival order.
@@ -133,8 +133,8 @@ namespace AppLifeCycle
 				{
 					// Release the referenced library classes and store them on the heap because they can't
 					// be destroyed until the background thread has finished. If we delete them now, we get a crash.
-					Runtime.mh tmpSoftwareUpdateManager = mDeviceSoftwareUpdateManager;
-					Runtime.mi tmpSoftwareUpdateObserver = mDeviceSoftwareUpdateObserver;
+					Runtime.SoftwareUpdateManagerPtr_t tmpSoftwareUpdateManager = mDeviceSoftwareUpdateManager;
+					Runtime.SoftwareUpdateObserverPtr_t tmpSoftwareUpdateObserver = mDeviceSoftwareUpdateObserver;
 					mOldDeviceSoftwareUpdateManager.Reset(tmpSoftwareUpdateManager.Release());
 					mOldDeviceSoftwareUpdateObserver.Reset(tmpSoftwareUpdateObserver.Release());
 				}

@@ -5,16 +5,16 @@ namespace Runtime
     /// <summary>
     /// Owns a native update manager: Reset deletes the one it held, Release hands it over.
     /// </summary>
-    internal unsafe class mh : IDisposable
+    internal unsafe class SoftwareUpdateManagerPtr_t : IDisposable
     {
         private upd.SoftwareUpdateManager_t* mPtr;
 
-        public mh(upd.SoftwareUpdateManager_t* aPtr)
+        public SoftwareUpdateManagerPtr_t(upd.SoftwareUpdateManager_t* aPtr)
         {
             this.mPtr = aPtr;
         }
 
-        public static upd.SoftwareUpdateManager_t* op_PointerDereference(mh aHandle)
+        public static upd.SoftwareUpdateManager_t* op_PointerDereference(SoftwareUpdateManagerPtr_t aHandle)
         {
             return aHandle.mPtr;
         }
@@ -45,18 +45,18 @@ namespace Runtime
     }
 
     /// <summary>
-    /// Owns a native update observer, as mh owns a manager.
+    /// Owns a native update observer, as SoftwareUpdateManagerPtr_t owns a manager.
     /// </summary>
-    internal unsafe class mi : IDisposable
+    internal unsafe class SoftwareUpdateObserverPtr_t : IDisposable
     {
         private upd.SoftwareUpdateObserver_t* mPtr;
 
-        public mi(upd.SoftwareUpdateObserver_t* aPtr)
+        public SoftwareUpdateObserverPtr_t(upd.SoftwareUpdateObserver_t* aPtr)
         {
             this.mPtr = aPtr;
         }
 
-        public static upd.SoftwareUpdateObserver_t* op_PointerDereference(mi aHandle)
+        public static upd.SoftwareUpdateObserver_t* op_PointerDereference(SoftwareUpdateObserverPtr_t aHandle)
         {
             return aHandle.mPtr;
         }

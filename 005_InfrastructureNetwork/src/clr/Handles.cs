@@ -5,16 +5,16 @@ namespace clr
     /// <summary>
     /// Owns the native network factory; disposing it destroys the factory.
     /// </summary>
-    internal unsafe class ha : IDisposable
+    internal unsafe class NetworkFactoryPtr_t : IDisposable
     {
         private network.FactoryIntf_t* mPtr;
 
-        public ha(network.FactoryIntf_t* aPtr)
+        public NetworkFactoryPtr_t(network.FactoryIntf_t* aPtr)
         {
             mPtr = aPtr;
         }
 
-        public static network.FactoryIntf_t* op_PointerDereference(ha aHandle)
+        public static network.FactoryIntf_t* op_PointerDereference(NetworkFactoryPtr_t aHandle)
         {
             return aHandle.mPtr;
         }
