@@ -52,7 +52,7 @@ internal partial class Module1
 
     #endregion
 
-    #region Moved from Module1.3.cs
+    #region Moved from Module1.HandlesAndAllocators.cs
 
     internal unsafe static void* DisposeUa(NativeBlockA* self, uint flags)
     {
@@ -88,7 +88,7 @@ internal partial class Module1
 
     #endregion
 
-    #region Moved from Module1.5.cs
+    #region Moved from Module1.TitleWidgets.cs
 
     /// <summary>
     /// Names match ordinally and case-sensitively. Only the first matching entry is removed.
@@ -181,7 +181,7 @@ internal partial class Module1
 
     #endregion
 
-    #region Moved from Module1.6.cs
+    #region Moved from Module1.WidgetHandleLists.cs
 
     internal static unsafe std.SwatchNode** GetNodeHandle(std.SwatchNode* _Pnode)
     {

@@ -28,7 +28,7 @@ namespace std
     }
 
     /// <summary>
-    /// Laid out explicitly: the members Module1.4.cs reaches by name, at the offsets the other native
+    /// Laid out explicitly: the members Module1.PolygonSsidMessages.cs reaches by name, at the offsets the other native
     /// files read by hand (32-bit layout).
     /// </summary>
     [NativeCppClass]

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace CSM.Proto.Common
 {
     /// <summary>
-    /// Laid out explicitly: the members Module1.4.cs reaches by name, at the offsets the other native
+    /// Laid out explicitly: the members Module1.PolygonSsidMessages.cs reaches by name, at the offsets the other native
     /// files read by hand (32-bit layout).
     /// </summary>
     [NativeCppClass]
@@ -28,7 +28,7 @@ namespace CSM.Proto.Common
     }
 
     /// <summary>
-    /// Laid out explicitly: the members Module1.4.cs reaches by name, at the offsets the other native
+    /// Laid out explicitly: the members Module1.PolygonSsidMessages.cs reaches by name, at the offsets the other native
     /// files read by hand (32-bit layout).
     /// </summary>
     [NativeCppClass]
@@ -66,7 +66,7 @@ namespace CSM.Proto.Common
     }
 
     /// <summary>
-    /// Laid out explicitly: the members Module1.4.cs reaches by name, at the offsets the other native
+    /// Laid out explicitly: the members Module1.PolygonSsidMessages.cs reaches by name, at the offsets the other native
     /// files read by hand (32-bit layout).
     /// </summary>
     [NativeCppClass]
@@ -86,7 +86,7 @@ namespace CSM.Proto.Common
     }
 
     /// <summary>
-    /// Laid out explicitly: the members Module1.4.cs reaches by name, at the offsets the other native
+    /// Laid out explicitly: the members Module1.PolygonSsidMessages.cs reaches by name, at the offsets the other native
     /// files read by hand (32-bit layout).
     /// </summary>
     [NativeCppClass]
@@ -136,7 +136,7 @@ namespace CSM.Proto.Common
     }
 
     /// <summary>
-    /// Laid out explicitly: the members Module1.4.cs reaches by name, at the offsets the other native
+    /// Laid out explicitly: the members Module1.PolygonSsidMessages.cs reaches by name, at the offsets the other native
     /// files read by hand (32-bit layout).
     /// </summary>
     [NativeCppClass]
@@ -150,7 +150,7 @@ namespace CSM.Proto.Common
     }
 
     /// <summary>
-    /// Laid out explicitly: the members Module1.4.cs reaches by name, at the offsets the other native
+    /// Laid out explicitly: the members Module1.PolygonSsidMessages.cs reaches by name, at the offsets the other native
     /// files read by hand (32-bit layout).
     /// </summary>
     [NativeCppClass]
@@ -204,7 +204,7 @@ namespace CSM.Proto.Common
     }
 
     /// <summary>
-    /// Laid out explicitly: the members Module1.4.cs reaches by name, at the offsets the other native
+    /// Laid out explicitly: the members Module1.PolygonSsidMessages.cs reaches by name, at the offsets the other native
     /// files read by hand (32-bit layout).
     /// </summary>
     [NativeCppClass]

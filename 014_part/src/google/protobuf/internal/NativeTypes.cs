@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace google.protobuf.@internal
 {
     /// <summary>
-    /// Laid out explicitly: the members Module1.4.cs reaches by name, at the offsets the other native
+    /// Laid out explicitly: the members Module1.PolygonSsidMessages.cs reaches by name, at the offsets the other native
     /// files read by hand (32-bit layout).
     /// </summary>
     [NativeCppClass]
