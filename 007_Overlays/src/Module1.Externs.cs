@@ -139,6 +139,9 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void CopyValueExtras(ValueExtras* p0, ValueExtras* p1);
 
+    /// <summary>
+    /// Releases one reference of a reference-count block.
+    /// </summary>
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern void DecrementReference(uint p0);

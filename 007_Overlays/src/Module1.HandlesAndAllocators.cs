@@ -89,11 +89,11 @@ internal partial class Module1
 
     internal unsafe static void DisposeZi(SharedPointer* self)
     {
-        // Offset 4 is passed to dot only when nonzero, so an empty pointer is safe to dispose.
+        // Offset 4 is passed to DecrementReference only when nonzero, so an empty pointer is safe to dispose.
         uint num = (uint)(*(int*)((byte*)self + 4));
         if (num != 0U)
         {
-            dot(num);
+            DecrementReference(num);
         }
     }
 
@@ -165,7 +165,7 @@ internal partial class Module1
         uint num = (uint)(*(int*)((byte*)self + 4));
         if (num != 0U)
         {
-            dot(num);
+            DecrementReference(num);
         }
     }
 
@@ -224,7 +224,7 @@ internal partial class Module1
         uint num = (uint)(*(int*)((byte*)self + 4));
         if (num != 0U)
         {
-            dot(num);
+            DecrementReference(num);
         }
     }
 
@@ -258,7 +258,7 @@ internal partial class Module1
         uint num = (uint)(*(int*)((byte*)self + 4));
         if (num != 0U)
         {
-            dot(num);
+            DecrementReference(num);
         }
     }
 
@@ -538,7 +538,7 @@ internal partial class Module1
         uint num = (uint)(*(int*)((byte*)self + 4));
         if (num != 0U)
         {
-            dot(num);
+            DecrementReference(num);
         }
     }
 
@@ -569,7 +569,7 @@ internal partial class Module1
         uint num = (uint)(*(int*)((byte*)self + 4));
         if (num != 0U)
         {
-            dot(num);
+            DecrementReference(num);
         }
     }
 
@@ -583,7 +583,7 @@ internal partial class Module1
         uint num = (uint)(*(int*)((byte*)self + 4));
         if (num != 0U)
         {
-            dot(num);
+            DecrementReference(num);
         }
     }
 
@@ -592,7 +592,7 @@ internal partial class Module1
         uint num = (uint)(*(int*)((byte*)self + 4));
         if (num != 0U)
         {
-            dot(num);
+            DecrementReference(num);
         }
     }
 
@@ -601,7 +601,7 @@ internal partial class Module1
         uint num = (uint)(*(int*)((byte*)self + 4));
         if (num != 0U)
         {
-            dot(num);
+            DecrementReference(num);
         }
     }
 
@@ -648,7 +648,7 @@ internal partial class Module1
         uint num = (uint)(*(int*)((byte*)self + 4));
         if (num != 0U)
         {
-            dot(num);
+            DecrementReference(num);
         }
     }
 
@@ -667,7 +667,7 @@ internal partial class Module1
         uint num = (uint)(*(int*)((byte*)self + 4));
         if (num != 0U)
         {
-            dot(num);
+            DecrementReference(num);
         }
     }
 
@@ -1059,7 +1059,7 @@ internal partial class Module1
         uint num = (uint)(*(int*)((byte*)self + 4));
         if (num != 0U)
         {
-            dot(num);
+            DecrementReference(num);
         }
     }
 
@@ -1091,7 +1091,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The reference-count block at offset 12 goes to dot before the node is freed, in that order,
+    /// The reference-count block at offset 12 goes to DecrementReference before the node is freed, in that order,
     /// so the field is read while the node is still valid.
     /// </summary>
     internal unsafe static void FreeZtNode(yp* self, SlotEntry* _Pnode)
@@ -1099,7 +1099,7 @@ internal partial class Module1
         uint num = (uint)(*(int*)((byte*)_Pnode + 12));
         if (num != 0U)
         {
-            dot(num);
+            DecrementReference(num);
         }
         delete((void*)_Pnode);
     }

@@ -56,12 +56,12 @@ internal partial class Module1
 
     internal unsafe static void* DisposeUa(NativeBlockA* self, uint flags)
     {
-        // Offset 4 holds the reference-count block. Zero means nothing is shared, and dot is
+        // Offset 4 holds the reference-count block. Zero means nothing is shared, and DecrementReference is
         // called only when it is set.
         uint num = (uint)(*(int*)((byte*)self + 4));
         if (num != 0U)
         {
-            dot(num);
+            DecrementReference(num);
         }
         // Bit 0 of flags decides whether the object's own memory is freed as well. self is
         // returned either way.
@@ -77,7 +77,7 @@ internal partial class Module1
         uint num = (uint)(*(int*)((byte*)self + 4));
         if (num != 0U)
         {
-            dot(num);
+            DecrementReference(num);
         }
         if ((flags & 1U) != 0U)
         {
@@ -342,12 +342,6 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void delete(void* aMemory);
-
-    /// <summary>
-    /// Releases one reference of a reference-count block.
-    /// </summary>
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    internal static extern void dot(uint aRefCount);
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe std.StringRef* AssignWideChars(std.StringRef* aString, char* aChars, uint aCount);

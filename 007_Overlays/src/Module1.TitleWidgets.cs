@@ -67,7 +67,7 @@ internal partial class Module1
         uint num = (uint)*(int*)((byte*)e + 4);
         if (0U < num)
         {
-            dot(num);
+            DecrementReference(num);
         }
     }
 
@@ -92,7 +92,7 @@ internal partial class Module1
         uint num = (uint)*(int*)((byte*)e + 4);
         if (0U < num)
         {
-            dot(num);
+            DecrementReference(num);
         }
     }
 
@@ -105,7 +105,7 @@ internal partial class Module1
         uint num = (uint)*(int*)((byte*)e + 4);
         if (0U < num)
         {
-            dot(num);
+            DecrementReference(num);
         }
 
         if ((A_0 & 1U) != 0U)
@@ -152,7 +152,7 @@ internal partial class Module1
         uint num = (uint)*(int*)((byte*)e + 4);
         if (0U < num)
         {
-            dot(num);
+            DecrementReference(num);
         }
     }
 
@@ -170,7 +170,7 @@ internal partial class Module1
         uint num = (uint)*(int*)((byte*)e + 4);
         if (0U < num)
         {
-            dot(num);
+            DecrementReference(num);
         }
     }
 
@@ -226,7 +226,7 @@ internal partial class Module1
                 uint num = (uint)*(int*)((byte*)_Rootnode + 16 + 4);
                 if (0U < num)
                 {
-                    dot(num);
+                    DecrementReference(num);
                 }
 
                 delete((void*)_Rootnode);
@@ -277,7 +277,7 @@ internal partial class Module1
         uint num = (uint)*(int*)((byte*)_Ptr + 4);
         if (0U < num)
         {
-            dot(num);
+            DecrementReference(num);
         }
     }
 
@@ -292,7 +292,7 @@ internal partial class Module1
         uint num = (uint)*(int*)((byte*)e + 4);
         if (0U < num)
         {
-            dot(num);
+            DecrementReference(num);
         }
 
         *(std._Ref_count_base**)((byte*)e + 4) = _Other_rep;
@@ -320,7 +320,7 @@ internal partial class Module1
         uint num = (uint)*(int*)((byte*)_Ptr + 4);
         if (0U < num)
         {
-            dot(num);
+            DecrementReference(num);
         }
     }
 
@@ -334,7 +334,7 @@ internal partial class Module1
         uint num = (uint)*(int*)((byte*)_Ptr + 4);
         if (0U < num)
         {
-            dot(num);
+            DecrementReference(num);
         }
     }
 
@@ -478,7 +478,7 @@ internal partial class Module1
         uint num = (uint)*(int*)((byte*)e + 4);
         if (0U < num)
         {
-            dot(num);
+            DecrementReference(num);
         }
     }
 
@@ -570,7 +570,7 @@ internal partial class Module1
         uint num = (uint)*(int*)((byte*)e + 4);
         if (0U < num)
         {
-            dot(num);
+            DecrementReference(num);
         }
     }
 
@@ -586,7 +586,7 @@ internal partial class Module1
         uint num = (uint)*(int*)((byte*)e + 4);
         if (0U < num)
         {
-            dot(num);
+            DecrementReference(num);
         }
     }
 
@@ -609,7 +609,7 @@ internal partial class Module1
         uint num = (uint)*(int*)((byte*)e + 4);
         if (0U < num)
         {
-            dot(num);
+            DecrementReference(num);
         }
     }
 

@@ -766,7 +766,7 @@ internal partial class Module1 {
 
         if (value != default(uint))
         {
-            dot(value);
+            DecrementReference(value);
         }
     }
 
@@ -795,7 +795,7 @@ internal partial class Module1 {
 
         if (value != default(uint))
         {
-            dot(value);
+            DecrementReference(value);
         }
 
         if ((A_0 & 1U) != default(uint))
@@ -815,7 +815,7 @@ internal partial class Module1 {
 
         if (value != default(uint))
         {
-            dot(value);
+            DecrementReference(value);
         }
     }
 
@@ -1438,7 +1438,7 @@ internal partial class Module1 {
 
         if (value != default(uint))
         {
-            dot(value);
+            DecrementReference(value);
         }
     }
 
@@ -1448,7 +1448,7 @@ internal partial class Module1 {
 
         if (value != default(uint))
         {
-            dot(value);
+            DecrementReference(value);
         }
     }
 
@@ -1475,7 +1475,7 @@ internal partial class Module1 {
 
         if (value != default(uint))
         {
-            dot(value);
+            DecrementReference(value);
         }
     }
 
@@ -1485,7 +1485,7 @@ internal partial class Module1 {
 
         if (value != default(uint))
         {
-            dot(value);
+            DecrementReference(value);
         }
     }
 
@@ -1495,7 +1495,7 @@ internal partial class Module1 {
 
         if (value != default(uint))
         {
-            dot(value);
+            DecrementReference(value);
         }
     }
 
@@ -1505,7 +1505,7 @@ internal partial class Module1 {
 
         if (value != default(uint))
         {
-            dot(value);
+            DecrementReference(value);
         }
     }
 
@@ -1515,7 +1515,7 @@ internal partial class Module1 {
 
         if (value != default(uint))
         {
-            dot(value);
+            DecrementReference(value);
         }
     }
 
@@ -1525,7 +1525,7 @@ internal partial class Module1 {
 
         if (value != default(uint))
         {
-            dot(value);
+            DecrementReference(value);
         }
     }
 
@@ -1535,7 +1535,7 @@ internal partial class Module1 {
 
         if (value != default(uint))
         {
-            dot(value);
+            DecrementReference(value);
         }
     }
 

@@ -61,7 +61,7 @@ internal partial class Module1 {
     internal static unsafe void AssignSharedView(std.NativeBlockA* self, hud.View_t* _Px, std._Ref_count_base* _Rx) {
         uint controlBlock = (uint)(*(int*)((nint)self + 4));
         if (controlBlock != 0u) {
-            dot(controlBlock);
+            DecrementReference(controlBlock);
         }
         *(int*)((nint)self + 4) = (int)_Rx;
         *(int*)self = (int)_Px;
@@ -118,7 +118,7 @@ internal partial class Module1 {
     internal static unsafe void ReleaseTuControlBlock(std.LinkAllocator* self, std.PairBlock* _Ptr) {
         uint controlBlock = (uint)(*(int*)((nint)_Ptr + 4));
         if (controlBlock != 0u) {
-            dot(controlBlock);
+            DecrementReference(controlBlock);
         }
     }
     internal static unsafe void NoOpAfbRelease(std.NodeAllocatorRef* self, std.IndexEntry* _Ptr) {
@@ -198,7 +198,7 @@ internal partial class Module1 {
     internal static unsafe void ReleaseSharedHandle(std.PendingList* self) {
         uint controlBlock = (uint)(*(int*)((nint)self + 4));
         if (controlBlock != 0u) {
-            dot(controlBlock);
+            DecrementReference(controlBlock);
         }
         *(int*)((nint)self + 4) = 0;
         *(int*)self             = 0;
@@ -220,7 +220,7 @@ internal partial class Module1 {
     internal static unsafe void ReleaseAceControlBlock(std.ComponentPair* self) {
         uint controlBlock = (uint)(*(int*)((nint)self + 4));
         if (controlBlock != 0u) {
-            dot(controlBlock);
+            DecrementReference(controlBlock);
         }
         *(int*)((nint)self + 4) = 0;
         *(int*)self             = 0;
@@ -228,7 +228,7 @@ internal partial class Module1 {
     internal static unsafe void ReleaseAcfControlBlock(std.TextPair* self) {
         uint controlBlock = (uint)(*(int*)((nint)self + 4));
         if (controlBlock != 0u) {
-            dot(controlBlock);
+            DecrementReference(controlBlock);
         }
         *(int*)((nint)self + 4) = 0;
         *(int*)self             = 0;
@@ -236,7 +236,7 @@ internal partial class Module1 {
     internal static unsafe void ReleaseGraphControlBlock(std.GraphPair* self) {
         uint controlBlock = (uint)(*(int*)((nint)self + 4));
         if (controlBlock != 0u) {
-            dot(controlBlock);
+            DecrementReference(controlBlock);
         }
         *(int*)((nint)self + 4) = 0;
         *(int*)self             = 0;
@@ -244,7 +244,7 @@ internal partial class Module1 {
     internal static unsafe void ReleaseTrackLineControlBlock(std.TrackPair* self) {
         uint controlBlock = (uint)(*(int*)((nint)self + 4));
         if (controlBlock != 0u) {
-            dot(controlBlock);
+            DecrementReference(controlBlock);
         }
         *(int*)((nint)self + 4) = 0;
         *(int*)self             = 0;
@@ -263,7 +263,7 @@ internal partial class Module1 {
     internal static unsafe void AssignGroupComponent(std.PendingList* self, hud.GroupComponent_t* _Other_ptr, std._Ref_count_base* _Other_rep) {
         uint controlBlock = (uint)(*(int*)((nint)self + 4));
         if (controlBlock != 0u) {
-            dot(controlBlock);
+            DecrementReference(controlBlock);
         }
         *(int*)((nint)self + 4) = (int)_Other_rep;
         *(int*)self             = (int)_Other_ptr;
@@ -274,7 +274,7 @@ internal partial class Module1 {
     internal static unsafe void AssignImageComponent(std.ComponentPair* self, hud.ImageComponent_t* _Other_ptr, std._Ref_count_base* _Other_rep) {
         uint controlBlock = (uint)(*(int*)((nint)self + 4));
         if (controlBlock != 0u) {
-            dot(controlBlock);
+            DecrementReference(controlBlock);
         }
         *(int*)((nint)self + 4) = (int)_Other_rep;
         *(int*)self             = (int)_Other_ptr;
@@ -282,7 +282,7 @@ internal partial class Module1 {
     internal static unsafe void AssignTextComponent(std.TextPair* self, hud.TextComponent_t* _Other_ptr, std._Ref_count_base* _Other_rep) {
         uint controlBlock = (uint)(*(int*)((nint)self + 4));
         if (controlBlock != 0u) {
-            dot(controlBlock);
+            DecrementReference(controlBlock);
         }
         *(int*)((nint)self + 4) = (int)_Other_rep;
         *(int*)self             = (int)_Other_ptr;
@@ -290,7 +290,7 @@ internal partial class Module1 {
     internal static unsafe void AssignGraphComponent(std.GraphPair* self, hud.GraphComponent_t* _Other_ptr, std._Ref_count_base* _Other_rep) {
         uint controlBlock = (uint)(*(int*)((nint)self + 4));
         if (controlBlock != 0u) {
-            dot(controlBlock);
+            DecrementReference(controlBlock);
         }
         *(int*)((nint)self + 4) = (int)_Other_rep;
         *(int*)self             = (int)_Other_ptr;
@@ -298,7 +298,7 @@ internal partial class Module1 {
     internal static unsafe void AssignTrackLineComponent(std.TrackPair* self, hud.TrackLineComponent_t* _Other_ptr, std._Ref_count_base* _Other_rep) {
         uint controlBlock = (uint)(*(int*)((nint)self + 4));
         if (controlBlock != 0u) {
-            dot(controlBlock);
+            DecrementReference(controlBlock);
         }
         *(int*)((nint)self + 4) = (int)_Other_rep;
         *(int*)self             = (int)_Other_ptr;

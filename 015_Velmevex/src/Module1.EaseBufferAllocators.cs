@@ -137,7 +137,7 @@ internal unsafe partial class Module1
 
     /// <summary>
     /// Stores a new object pointer and count pointer into a two-word handle: offset 0 holds the
-    /// object and offset 4 holds the count. The old count pointer is handed to fml first, before it
+    /// object and offset 4 holds the count. The old count pointer is handed to DecrementReference first, before it
     /// is overwritten, so the previous reference is not lost.
     /// </summary>
     internal static void AssignClipPointer(std.ClipSharedRef* self, video.ClipIntf_t* _Other_ptr, std._Ref_count_base* _Other_rep)
@@ -149,7 +149,7 @@ internal unsafe partial class Module1
         {
             // Called only for a non-zero old count pointer, and always before the new values are
             // stored.
-            fml(oldRep);
+            DecrementReference(oldRep);
         }
         *(int*)((int)self + 4) = (int)(int*)_Other_rep;
         *(int*)self = (int)(int*)_Other_ptr;
@@ -164,7 +164,7 @@ internal unsafe partial class Module1
         uint oldRep = (uint)(*(int*)((int)self + 4));
         if (oldRep != 0)
         {
-            fml(oldRep);
+            DecrementReference(oldRep);
         }
         *(int*)((int)self + 4) = (int)(int*)_Other_rep;
         *(int*)self = (int)(int*)_Other_ptr;
@@ -179,7 +179,7 @@ internal unsafe partial class Module1
         uint oldRep = (uint)(*(int*)((int)self + 4));
         if (oldRep != 0)
         {
-            fml(oldRep);
+            DecrementReference(oldRep);
         }
         *(int*)((int)self + 4) = (int)(int*)_Other_rep;
         *(int*)self = (int)(int*)_Other_ptr;
@@ -194,7 +194,7 @@ internal unsafe partial class Module1
         uint oldRep = (uint)(*(int*)((int)self + 4));
         if (oldRep != 0)
         {
-            fml(oldRep);
+            DecrementReference(oldRep);
         }
         *(int*)((int)self + 4) = (int)(int*)_Other_rep;
         *(int*)self = (int)(int*)_Other_ptr;
@@ -209,7 +209,7 @@ internal unsafe partial class Module1
         uint oldRep = (uint)(*(int*)((int)self + 4));
         if (oldRep != 0)
         {
-            fml(oldRep);
+            DecrementReference(oldRep);
         }
         *(int*)((int)self + 4) = (int)(int*)_Other_rep;
         *(int*)self = (int)(int*)_Other_ptr;
@@ -224,7 +224,7 @@ internal unsafe partial class Module1
         uint oldRep = (uint)(*(int*)((int)self + 4));
         if (oldRep != 0)
         {
-            fml(oldRep);
+            DecrementReference(oldRep);
         }
         *(int*)((int)self + 4) = (int)(int*)_Other_rep;
         *(int*)self = (int)(int*)_Other_ptr;
@@ -239,7 +239,7 @@ internal unsafe partial class Module1
         uint oldRep = (uint)(*(int*)((int)self + 4));
         if (oldRep != 0)
         {
-            fml(oldRep);
+            DecrementReference(oldRep);
         }
         *(int*)((int)self + 4) = (int)(int*)_Other_rep;
         *(int*)self = (int)(int*)_Other_ptr;
@@ -595,7 +595,7 @@ internal unsafe partial class Module1
         uint oldRep = (uint)(*(int*)((int)self + 4));
         if (oldRep != 0)
         {
-            fml(oldRep);
+            DecrementReference(oldRep);
         }
         *(int*)((int)self + 4) = (int)(int*)_Other_rep;
         *(int*)self = (int)(int*)_Other_ptr;

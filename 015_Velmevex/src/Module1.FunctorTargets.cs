@@ -527,14 +527,14 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// The count block at offset 4 is passed to fml only when it is nonzero, so an empty handle
+    /// The count block at offset 4 is passed to DecrementReference only when it is nonzero, so an empty handle
     /// releases nothing. The object pointer itself is left untouched.
     /// </summary>
     internal static unsafe void ReleaseAmn(std.amn* self) {
         uint counter = *((uint*)((byte*)self + 4));
 
         if (counter!=0) {
-            fml(counter);
+            DecrementReference(counter);
         }
     }
 
@@ -580,7 +580,7 @@ internal partial class Module1 {
         uint counter = *((uint*)((byte*)self + 4));
 
         if (counter!=0) {
-            fml(counter);
+            DecrementReference(counter);
         }
     }
 
@@ -643,7 +643,7 @@ internal partial class Module1 {
         uint counter = *((uint*)((byte*)self + 4));
 
         if (counter!=0) {
-            fml(counter);
+            DecrementReference(counter);
         }
         *((std._Ref_count_base**)((byte*)self + 4)) = _Rx;
         *((video.Tag_t.Info_t**)self) = _Px;
@@ -656,7 +656,7 @@ internal partial class Module1 {
         uint counter = *((uint*)((byte*)self + 4));
 
         if (counter!=0) {
-            fml(counter);
+            DecrementReference(counter);
         }
         *((std._Ref_count_base**)((byte*)self + 4)) = _Other_rep;
         *((video.Tag_t.Info_t**)self) = _Other_ptr;
@@ -1022,13 +1022,13 @@ internal partial class Module1 {
 
     /// <summary>
     /// This is the same layout as the tag handles: the clip pointer at offset 0 and the count block
-    /// at offset 4, released through fml only when nonzero.
+    /// at offset 4, released through DecrementReference only when nonzero.
     /// </summary>
     internal static unsafe void ReleaseSh(std.ClipSharedHandle* self) {
         uint counter = *((uint*)((byte*)self + 4));
 
         if (counter!=0) {
-            fml(counter);
+            DecrementReference(counter);
         }
     }
 
@@ -1050,7 +1050,7 @@ internal partial class Module1 {
         uint counter = *((uint*)((byte*)self + 4));
 
         if (counter!=0) {
-            fml(counter);
+            DecrementReference(counter);
         }
     }
 

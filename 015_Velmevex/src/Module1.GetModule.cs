@@ -43,7 +43,7 @@ internal partial class Module1
         // An empty reference has no count block, so nothing is decremented for it.
         if (control != 0u)
         {
-            fml(control);
+            DecrementReference(control);
         }
     }
 
@@ -120,7 +120,7 @@ internal partial class Module1
         uint control = *(uint*)((byte*)self + 4);
         if (control != 0u)
         {
-            fml(control);
+            DecrementReference(control);
         }
     }
 
@@ -134,7 +134,7 @@ internal partial class Module1
         uint control = *(uint*)((byte*)self + 4);
         if (control != 0u)
         {
-            fml(control);
+            DecrementReference(control);
         }
     }
 
@@ -153,7 +153,7 @@ internal partial class Module1
         uint control = *(uint*)((byte*)self + 4);
         if (control != 0u)
         {
-            fml(control);
+            DecrementReference(control);
         }
     }
 
@@ -167,7 +167,7 @@ internal partial class Module1
         uint control = *(uint*)((byte*)self + 4);
         if (control != 0u)
         {
-            fml(control);
+            DecrementReference(control);
         }
     }
 
@@ -176,7 +176,7 @@ internal partial class Module1
         uint control = *(uint*)((byte*)self + 4);
         if (control != 0u)
         {
-            fml(control);
+            DecrementReference(control);
         }
     }
 
@@ -204,7 +204,7 @@ internal partial class Module1
         uint control = *(uint*)((byte*)self + 4);
         if (control != 0u)
         {
-            fml(control);
+            DecrementReference(control);
         }
     }
 
@@ -218,7 +218,7 @@ internal partial class Module1
         uint control = *(uint*)((byte*)self + 4);
         if (control != 0u)
         {
-            fml(control);
+            DecrementReference(control);
         }
     }
 
@@ -563,7 +563,7 @@ internal partial class Module1
         uint control = *(uint*)((byte*)self + 4);
         if (control != 0u)
         {
-            fml(control);
+            DecrementReference(control);
         }
         *(int*)((byte*)self + 4) = 0;
         *(int*)self = 0;
@@ -574,7 +574,7 @@ internal partial class Module1
         uint control = *(uint*)((byte*)self + 4);
         if (control != 0u)
         {
-            fml(control);
+            DecrementReference(control);
         }
         *(int*)((byte*)self + 4) = 0;
         *(int*)self = 0;
@@ -585,7 +585,7 @@ internal partial class Module1
         uint control = *(uint*)((byte*)self + 4);
         if (control != 0u)
         {
-            fml(control);
+            DecrementReference(control);
         }
         *(int*)((byte*)self + 4) = 0;
         *(int*)self = 0;
@@ -596,7 +596,7 @@ internal partial class Module1
         uint control = *(uint*)((byte*)self + 4);
         if (control != 0u)
         {
-            fml(control);
+            DecrementReference(control);
         }
         *(int*)((byte*)self + 4) = 0;
         *(int*)self = 0;
@@ -607,7 +607,7 @@ internal partial class Module1
         uint control = *(uint*)((byte*)self + 4);
         if (control != 0u)
         {
-            fml(control);
+            DecrementReference(control);
         }
         *(int*)((byte*)self + 4) = 0;
         *(int*)self = 0;
@@ -623,7 +623,7 @@ internal partial class Module1
         uint control = *(uint*)((byte*)self + 4);
         if (control != 0u)
         {
-            fml(control);
+            DecrementReference(control);
         }
         *(std._Ref_count_base**)((byte*)self + 4) = _Other_rep;
         *(video.ProjectChangedNotificationInfo_t**)self = _Other_ptr;
@@ -638,7 +638,7 @@ internal partial class Module1
         uint control = *(uint*)((byte*)self + 4);
         if (control != 0u)
         {
-            fml(control);
+            DecrementReference(control);
         }
         *(std._Ref_count_base**)((byte*)self + 4) = _Other_rep;
         *(video.ProjectIndexChangedNotificationInfo_t**)self = _Other_ptr;

@@ -35,7 +35,7 @@ internal unsafe partial class Module1
     }
 
     internal static void* DisposeDesktopTimeLine(video.DesktopTimeLineController_t* controller, uint flags) {
-        pkl(controller);
+        DeleteDesktopTimeLine(controller);
         if ((flags & 1u) != 0u) {
             delete((void*)controller);
         }
@@ -55,14 +55,14 @@ internal unsafe partial class Module1
     /// </summary>
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern void fml(uint p0);
+    internal static extern void DecrementReference(uint p0);
 
     /// <summary>
     /// Copies the shared pointer p1 into the empty one at p0, taking a reference.
     /// </summary>
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern void lgm(std.BlockData* p0, std.BlockData* p1);
+    internal static extern void CopySharedPointer(std.BlockData* p0, std.BlockData* p1);
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
@@ -73,14 +73,14 @@ internal unsafe partial class Module1
     /// </summary>
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern void pkl(video.DesktopTimeLineController_t* p0);
+    internal static extern void DeleteDesktopTimeLine(video.DesktopTimeLineController_t* p0);
 
     /// <summary>
     /// The managed copy of a native string.
     /// </summary>
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern string fao(std.NativeString* p0);
+    internal static extern string ToManagedString(std.NativeString* p0);
 
     /// <summary>
     /// Creates the native timeline, calling back through aSlave and timing its animations with

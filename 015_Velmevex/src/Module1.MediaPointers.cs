@@ -39,7 +39,7 @@ internal partial class Module1
         uint rep = *(uint*)((byte*)_Ptr + 4);
         if (rep != 0u)
         {
-            fml(rep);
+            DecrementReference(rep);
         }
     }
 
@@ -48,7 +48,7 @@ internal partial class Module1
         uint rep = *(uint*)((byte*)_Ptr + 4);
         if (rep != 0u)
         {
-            fml(rep);
+            DecrementReference(rep);
         }
     }
 
@@ -57,7 +57,7 @@ internal partial class Module1
         uint rep = *(uint*)((byte*)_Ptr + 4);
         if (rep != 0u)
         {
-            fml(rep);
+            DecrementReference(rep);
         }
     }
 
@@ -136,7 +136,7 @@ internal partial class Module1
         uint rep = *(uint*)((byte*)self + 4);
         if (rep != 0u)
         {
-            fml(rep);
+            DecrementReference(rep);
         }
         if ((flags & 1u) != 0u)
         {
@@ -150,7 +150,7 @@ internal partial class Module1
         uint rep = *(uint*)((byte*)self + 4);
         if (rep != 0u)
         {
-            fml(rep);
+            DecrementReference(rep);
         }
         if ((flags & 1u) != 0u)
         {
@@ -164,7 +164,7 @@ internal partial class Module1
         uint rep = *(uint*)((byte*)self + 4);
         if (rep != 0u)
         {
-            fml(rep);
+            DecrementReference(rep);
         }
         if ((flags & 1u) != 0u)
         {
@@ -207,7 +207,7 @@ internal partial class Module1
         uint rep = *(uint*)((byte*)self + 4);
         if (rep != 0u)
         {
-            fml(rep);
+            DecrementReference(rep);
         }
         *(std._Ref_count_base**)((byte*)self + 4) = _Other_rep;
         *(video.PhotoMetadataIntf_t**)self = _Other_ptr;
@@ -368,7 +368,7 @@ internal partial class Module1
         uint rep = *(uint*)((byte*)self + 4);
         if (rep != 0u)
         {
-            fml(rep);
+            DecrementReference(rep);
         }
         *(std._Ref_count_base**)((byte*)self + 4) = _Rx;
         *(video.Tag_t.ResultInfo_t**)self = _Px;
@@ -379,7 +379,7 @@ internal partial class Module1
         uint rep = *(uint*)((byte*)self + 4);
         if (rep != 0u)
         {
-            fml(rep);
+            DecrementReference(rep);
         }
         *(std._Ref_count_base**)((byte*)self + 4) = _Rx;
         *(video.Tag_t.PhotoInfo_t**)self = _Px;
@@ -390,7 +390,7 @@ internal partial class Module1
         uint rep = *(uint*)((byte*)self + 4);
         if (rep != 0u)
         {
-            fml(rep);
+            DecrementReference(rep);
         }
         *(std._Ref_count_base**)((byte*)self + 4) = _Rx;
         *(video.FileMetadata_t**)self = _Px;
@@ -438,7 +438,7 @@ internal partial class Module1
         uint rep = *(uint*)((byte*)self + 4);
         if (rep != 0u)
         {
-            fml(rep);
+            DecrementReference(rep);
         }
         *(std._Ref_count_base**)((byte*)self + 4) = _Other_rep;
         *(video.Tag_t.ResultInfo_t**)self = _Other_ptr;
@@ -449,7 +449,7 @@ internal partial class Module1
         uint rep = *(uint*)((byte*)self + 4);
         if (rep != 0u)
         {
-            fml(rep);
+            DecrementReference(rep);
         }
         *(std._Ref_count_base**)((byte*)self + 4) = _Other_rep;
         *(video.Tag_t.PhotoInfo_t**)self = _Other_ptr;
@@ -460,7 +460,7 @@ internal partial class Module1
         uint rep = *(uint*)((byte*)self + 4);
         if (rep != 0u)
         {
-            fml(rep);
+            DecrementReference(rep);
         }
         *(std._Ref_count_base**)((byte*)self + 4) = _Other_rep;
         *(video.FileMetadata_t**)self = _Other_ptr;
@@ -481,7 +481,7 @@ internal partial class Module1
         uint rep = *(uint*)((byte*)self + 4);
         if (rep != 0u)
         {
-            fml(rep);
+            DecrementReference(rep);
         }
         *(std._Ref_count_base**)((byte*)self + 4) = _Other_rep;
         *(video.PhotoMetadata_t**)self = _Other_ptr;
@@ -501,7 +501,7 @@ internal partial class Module1
         uint rep = *(uint*)((byte*)self + 4);
         if (rep != 0u)
         {
-            fml(rep);
+            DecrementReference(rep);
         }
         *(std._Ref_count_base**)((byte*)self + 4) = _Rx;
         *(video.PhotoMetadata_t**)self = _Px;
@@ -577,7 +577,7 @@ internal partial class Module1
         uint rep = *(uint*)((byte*)self + 4);
         if (rep != 0u)
         {
-            fml(rep);
+            DecrementReference(rep);
         }
     }
 
@@ -586,7 +586,7 @@ internal partial class Module1
         uint rep = *(uint*)((byte*)self + 4);
         if (rep != 0u)
         {
-            fml(rep);
+            DecrementReference(rep);
         }
     }
 
@@ -1075,7 +1075,7 @@ internal partial class Module1
         uint rep = *(uint*)((byte*)self + 4);
         if (rep != 0u)
         {
-            fml(rep);
+            DecrementReference(rep);
         }
     }
 
@@ -1096,7 +1096,7 @@ internal partial class Module1
         uint rep = *(uint*)((byte*)self + 4);
         if (rep != 0u)
         {
-            fml(rep);
+            DecrementReference(rep);
         }
     }
 
@@ -1105,7 +1105,7 @@ internal partial class Module1
         uint rep = *(uint*)((byte*)self + 4);
         if (rep != 0u)
         {
-            fml(rep);
+            DecrementReference(rep);
         }
     }
 
@@ -1114,7 +1114,7 @@ internal partial class Module1
         uint rep = *(uint*)((byte*)self + 4);
         if (rep != 0u)
         {
-            fml(rep);
+            DecrementReference(rep);
         }
     }
 
@@ -1123,7 +1123,7 @@ internal partial class Module1
         uint rep = *(uint*)((byte*)self + 4);
         if (rep != 0u)
         {
-            fml(rep);
+            DecrementReference(rep);
         }
     }
 

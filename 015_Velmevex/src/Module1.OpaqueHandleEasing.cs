@@ -94,7 +94,7 @@ internal partial class Module1
         // A zero count field marks an empty slot, which has nothing to release.
         if (previous != 0u)
         {
-            fml(previous);
+            DecrementReference(previous);
         }
         *(int*)((byte*)pointer + 4) = (int)referenceCount;
         *(int*)pointer = (int)target;

@@ -54,35 +54,35 @@ internal partial class Module1
     {
         uint counter = (uint)(*(int*)((byte*)self + 4));
         if (counter != 0u)
-            fml(counter);
+            DecrementReference(counter);
     }
 
     internal static unsafe void ReleaseBlock(std.ClipObjectHandle* self)
     {
         uint counter = (uint)(*(int*)((byte*)self + 4));
         if (counter != 0u)
-            fml(counter);
+            DecrementReference(counter);
     }
 
     internal static unsafe void ReleaseBlock(std.MapHeaderBase* self)
     {
         uint counter = (uint)(*(int*)((byte*)self + 4));
         if (counter != 0u)
-            fml(counter);
+            DecrementReference(counter);
     }
 
     internal static unsafe void ReleaseBlock(std.ObjectSourceHandle* self)
     {
         uint counter = (uint)(*(int*)((byte*)self + 4));
         if (counter != 0u)
-            fml(counter);
+            DecrementReference(counter);
     }
 
     internal static unsafe void ReleaseBlock(std.SharedPointerPair* self)
     {
         uint counter = (uint)(*(int*)((byte*)self + 4));
         if (counter != 0u)
-            fml(counter);
+            DecrementReference(counter);
     }
 
     /// <summary>
@@ -130,7 +130,7 @@ internal partial class Module1
     {
         uint counter = (uint)(*(int*)((byte*)self + 4));
         if (counter != 0u)
-            fml(counter);
+            DecrementReference(counter);
     }
 
     /// <summary>
@@ -249,7 +249,7 @@ internal partial class Module1
     {
         uint counter = (uint)(*(int*)((byte*)self + 4));
         if (counter != 0u)
-            fml(counter);
+            DecrementReference(counter);
     }
 
     internal static unsafe video.TimeLineClipTransitionObject_t* GetTransitionObject(std.TransitionObjectPtr* self)
@@ -321,7 +321,7 @@ internal partial class Module1
     {
         uint counter = (uint)(*(int*)((byte*)self + 4));
         if (counter != 0u)
-            fml(counter);
+            DecrementReference(counter);
     }
 
     /// <summary>
@@ -403,7 +403,7 @@ internal partial class Module1
     {
         uint counter = (uint)(*(int*)((byte*)self + 4));
         if (counter != 0u)
-            fml(counter);
+            DecrementReference(counter);
         *(int*)((byte*)self + 4) = (int)rep;
         *(int*)self = (int)pointer;
     }
@@ -440,21 +440,21 @@ internal partial class Module1
     {
         uint counter = (uint)(*(int*)((byte*)self + 4));
         if (counter != 0u)
-            fml(counter);
+            DecrementReference(counter);
     }
 
     internal static unsafe void ReleaseBlock(std.MovablePointerPair* self)
     {
         uint counter = (uint)(*(int*)((byte*)self + 4));
         if (counter != 0u)
-            fml(counter);
+            DecrementReference(counter);
     }
 
     internal static unsafe void ResetPointerPairWithRep(std.SharedPointerPair* self, video.TimeLineRenderer_t* pointer, std._Ref_count_base* rep)
     {
         uint counter = (uint)(*(int*)((byte*)self + 4));
         if (counter != 0u)
-            fml(counter);
+            DecrementReference(counter);
         *(int*)((byte*)self + 4) = (int)rep;
         *(int*)self = (int)pointer;
     }
@@ -474,7 +474,7 @@ internal partial class Module1
     {
         uint counter = (uint)(*(int*)((byte*)self + 4));
         if (counter != 0u)
-            fml(counter);
+            DecrementReference(counter);
     }
 
     internal static unsafe void DebugFree(@base.memory.MemoryBlockPtrB* self, sbyte* fileName, ushort lineNumber)
@@ -597,7 +597,7 @@ internal partial class Module1
     {
         uint counter = (uint)(*(int*)((byte*)self + 4));
         if (counter != 0u)
-            fml(counter);
+            DecrementReference(counter);
         *(int*)((byte*)self + 4) = (int)rep;
         *(int*)self = (int)pointer;
     }
@@ -634,7 +634,7 @@ internal partial class Module1
     {
         uint counter = (uint)(*(int*)((byte*)self + 4));
         if (counter != 0u)
-            fml(counter);
+            DecrementReference(counter);
         *(int*)((byte*)self + 4) = 0;
         *(int*)self = 0;
     }
@@ -643,7 +643,7 @@ internal partial class Module1
     {
         uint counter = (uint)(*(int*)((byte*)self + 4));
         if (counter != 0u)
-            fml(counter);
+            DecrementReference(counter);
         *(int*)((byte*)self + 4) = 0;
         *(int*)self = 0;
     }
@@ -652,7 +652,7 @@ internal partial class Module1
     {
         uint counter = (uint)(*(int*)((byte*)self + 4));
         if (counter != 0u)
-            fml(counter);
+            DecrementReference(counter);
         *(int*)((byte*)self + 4) = 0;
         *(int*)self = 0;
     }

@@ -499,7 +499,7 @@ internal unsafe partial class Module1 {
     internal static void ReleaseBlock(std.ClipTransitionHandle* handle) {
         uint count = *(uint*)((byte*)handle + 4);
         if (count != 0u) {
-            fml(count);
+            DecrementReference(count);
         }
     }
 
@@ -539,7 +539,7 @@ internal unsafe partial class Module1 {
     internal static void ReleaseBuffer(std.SharedHandle* handle) {
         uint count = *(uint*)((byte*)handle + 4);
         if (count != 0u) {
-            fml(count);
+            DecrementReference(count);
         }
     }
 
@@ -597,7 +597,7 @@ internal unsafe partial class Module1 {
     internal static void ReleaseStorage(std.BufferStorage* storage) {
         uint count = *(uint*)((byte*)storage + 4);
         if (count != 0u) {
-            fml(count);
+            DecrementReference(count);
         }
     }
 
@@ -651,7 +651,7 @@ internal unsafe partial class Module1 {
     internal static void ReleaseSharedCount(std.SharedPointerStorage* storage) {
         uint count = *(uint*)((byte*)storage + 4);
         if (count != 0u) {
-            fml(count);
+            DecrementReference(count);
         }
     }
 
@@ -666,7 +666,7 @@ internal unsafe partial class Module1 {
     internal static void* DestroyObject(std.ProjectHandle* handle, uint flags) {
         uint count = *(uint*)((byte*)handle + 4);
         if (count != 0u) {
-            fml(count);
+            DecrementReference(count);
         }
         if ((flags & 1u) != 0u) {
             delete((void*)handle);
@@ -739,7 +739,7 @@ internal unsafe partial class Module1 {
     internal static void ReleaseProjectRef(std.ProjectHandle* handle) {
         uint count = *(uint*)((byte*)handle + 4);
         if (count != 0u) {
-            fml(count);
+            DecrementReference(count);
         }
     }
 
@@ -802,7 +802,7 @@ internal unsafe partial class Module1 {
     internal static void ReleaseMapCount(std.BlockData* block) {
         uint count = *(uint*)((byte*)block + 4);
         if (count != 0u) {
-            fml(count);
+            DecrementReference(count);
         }
     }
 

@@ -759,7 +759,7 @@ internal partial class Module1
 
     internal unsafe static void WriteKeyValueLog(std.NativeString* key, std.NativeString* value)
     {
-        Infrastructure.Logging.Logger.LogKeyValueHelper(fao(key), fao(value));
+        Infrastructure.Logging.Logger.LogKeyValueHelper(ToManagedString(key), ToManagedString(value));
     }
 
     internal unsafe static void DestroyCallbackPointer(std.ElementAllocator* allocator, sbyte** pointer)

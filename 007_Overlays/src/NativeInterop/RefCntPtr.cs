@@ -25,7 +25,7 @@ namespace NativeInterop
         {
             if (mRefCount != 0u)
             {
-                Module1.dot(mRefCount);
+                Module1.DecrementReference(mRefCount);
             }
             mRefCount = 0u;
             mPtr = null;

@@ -127,7 +127,7 @@ namespace Overlays
         {
             if (mRefCount != 0u)
             {
-                Module1.dot(mRefCount);
+                Module1.DecrementReference(mRefCount);
             }
             mRefCount = 0u;
             mTitleWidget = null;

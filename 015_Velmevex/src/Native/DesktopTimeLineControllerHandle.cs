@@ -22,10 +22,10 @@ internal partial class DesktopTimeLineControllerHandle : IDisposable
 	{
 		if (disposing)
 		{
-			pnq();
+			ReleaseOnDispose();
 			return;
 		}
-		pnr();
+		ReleaseOnFinalize();
 	}
 
 	public void Dispose()
@@ -76,7 +76,7 @@ internal partial class DesktopTimeLineControllerHandle : IDisposable
 		}
 	}
 
-	private void pnq()
+	private void ReleaseOnDispose()
 	{
 		Reset();
 	}
@@ -84,7 +84,7 @@ internal partial class DesktopTimeLineControllerHandle : IDisposable
 	/// <summary>
 	/// The finalizer's path: the timeline is deleted and the handle marked as finalized.
 	/// </summary>
-	private unsafe void pnr()
+	private unsafe void ReleaseOnFinalize()
 	{
 		Reset((DesktopTimeLineController_t*)mcFinalizedPtr);
 	}

@@ -17,14 +17,14 @@ internal partial class DesktopTimeLineControllerSlaveHandle : IDisposable
 	[HandleProcessCorruptedStateExceptions]
 	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 	{
-		// Disposing and finalizing take separate paths, pnu versus pnv, so managed members are
+		// Disposing and finalizing take separate paths, ReleaseOnDispose versus ReleaseOnFinalize, so managed members are
 		// touched only when called from Dispose.
 		if (disposing)
 		{
-			pnu();
+			ReleaseOnDispose();
 			return;
 		}
-		pnv();
+		ReleaseOnFinalize();
 	}
 
 	public void Dispose()
@@ -69,12 +69,12 @@ internal partial class DesktopTimeLineControllerSlaveHandle : IDisposable
 		}
 	}
 
-	private void pnu()
+	private void ReleaseOnDispose()
 	{
 		Reset();
 	}
 
-	private unsafe void pnv()
+	private unsafe void ReleaseOnFinalize()
 	{
 		Reset((DesktopTimeLineControllerSlave_t*)mcFinalizedPtr);
 	}
@@ -99,10 +99,10 @@ internal partial class NotificationsListenerHandle : IDisposable
 	{
 		if (disposing)
 		{
-			pnw();
+			ReleaseOnDispose();
 			return;
 		}
-		pnx();
+		ReleaseOnFinalize();
 	}
 
 	public void Dispose()
@@ -147,12 +147,12 @@ internal partial class NotificationsListenerHandle : IDisposable
 		}
 	}
 
-	private void pnw()
+	private void ReleaseOnDispose()
 	{
 		Reset();
 	}
 
-	private unsafe void pnx()
+	private unsafe void ReleaseOnFinalize()
 	{
 		Reset((NotificationsListener_t*)mcFinalizedPtr);
 	}

@@ -10,7 +10,7 @@ internal partial class NativeBufferHandle : IDisposable
 {
 	/// <summary>
 	/// Owns one 8-byte native block: first int is compared on Reset(p), second int, when nonzero,
-	/// is passed to fml before the block is deleted.
+	/// is passed to DecrementReference before the block is deleted.
 	/// </summary>
 	private unsafe ProjectHandle *mPtr;
 
@@ -20,11 +20,11 @@ internal partial class NativeBufferHandle : IDisposable
 		if (current != null)
 		{
 			ProjectHandle *block = current;
-			// A zero second field means there is nothing to pass to fml; only the block itself is
+			// A zero second field means there is nothing to pass to DecrementReference; only the block itself is
 			// freed.
 			if (*(int *)((byte *)block + 4) != 0)
 			{
-				Module1.fml((uint) (*(int *)((byte *)block + 4)));
+				Module1.DecrementReference((uint) (*(int *)((byte *)block + 4)));
 			}
 			Module1.delete((void *) block);
 			// Cleared so a second Reset or a later Dispose does not free the same block again.
@@ -37,10 +37,10 @@ internal partial class NativeBufferHandle : IDisposable
 	{
 		if (disposing)
 		{
-			pnm();
+			ReleaseOnDispose();
 			return;
 		}
-		pnn();
+		ReleaseOnFinalize();
 	}
 
 	public void Dispose()
@@ -58,7 +58,7 @@ internal partial class NativeBufferHandle : IDisposable
 		{
 			*(int *)block = 0;
 			*(int *)((byte *)block + 4) = 0;
-			Module1.lgm((BlockData *) block, (BlockData *) p);
+			Module1.CopySharedPointer((BlockData *) block, (BlockData *) p);
 			result = block;
 		}
 		else
@@ -100,7 +100,7 @@ internal partial class NativeBufferHandle : IDisposable
 				ProjectHandle *old = current;
 				if (*(int *)((byte *)old + 4) != 0)
 				{
-					Module1.fml((uint) (*(int *)((byte *)old + 4)));
+					Module1.DecrementReference((uint) (*(int *)((byte *)old + 4)));
 				}
 				Module1.delete((void *) old);
 				mPtr = null;
@@ -111,7 +111,7 @@ internal partial class NativeBufferHandle : IDisposable
 			{
 				*(int *)block = 0;
 				*(int *)((byte *)block + 4) = 0;
-				Module1.lgm((BlockData *) block, (BlockData *) p);
+				Module1.CopySharedPointer((BlockData *) block, (BlockData *) p);
 				result = block;
 			}
 			else
@@ -130,12 +130,12 @@ internal partial class NativeBufferHandle : IDisposable
 		return (aHandle.mPtr != null) ? *(video.Project_t**)aHandle.mPtr : null;
 	}
 
-	private void pnm()
+	private void ReleaseOnDispose()
 	{
 		Reset();
 	}
 
-	private void pnn()
+	private void ReleaseOnFinalize()
 	{
 		Reset();
 	}

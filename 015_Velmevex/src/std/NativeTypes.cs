@@ -23,7 +23,7 @@ namespace std
     }
 
     /// <summary>
-    /// The same two words as ProjectHandle, as lgm copies them.
+    /// The same two words as ProjectHandle, as CopySharedPointer copies them.
     /// </summary>
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 8)]

@@ -169,7 +169,7 @@ namespace Velmevex.View.TimeLine
             uint count = *(uint*)((byte*)&project + 4);
             if (count != 0)
             {
-                Module1.fml(count);
+                Module1.DecrementReference(count);
             }
         }
 

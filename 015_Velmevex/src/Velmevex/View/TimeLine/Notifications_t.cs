@@ -268,7 +268,7 @@ namespace Velmevex.View.TimeLine
         public virtual unsafe void ShowContextMenuForTagCallback(video.Tag_t* aTag)
         {
             UuidEventHandler_t lEvent = this.ShowPhotoTagContextMenu;
-            UuidEventArgs_t lEventArgs = new UuidEventArgs_t(Module1.fao(aTag->Uuid()));
+            UuidEventArgs_t lEventArgs = new UuidEventArgs_t(Module1.ToManagedString(aTag->Uuid()));
 
             if (null != lEvent)
             {
