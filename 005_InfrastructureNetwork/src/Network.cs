@@ -368,7 +368,7 @@ namespace Infrastructure.Network
                     {
                         // Progress is a fraction, for example 8192 of 32768 bytes gives 0.25.
                         // mDownloadedSize was counted when the read finished.
-                        double progress = (((double)(downloader.mDownloadedSize)) / ((double)(downloader.mDownloadTotalSize)));
+                        double progress = (double)downloader.mDownloadedSize / downloader.mDownloadTotalSize;
                         DownloadProgressChangedEventArgs_t args = new DownloadProgressChangedEventArgs_t(progress);
                         DownloadProgressChangedEventHandler_t handler = downloader.mDownloadProgressChangedHandler;
                         if (handler != null)

@@ -118,7 +118,7 @@ internal partial class DesktopTimeLineControllerHandle : IDisposable
 	[return: MarshalAs(UnmanagedType.U1)]
 	public unsafe bool op_LogicalNot()
 	{
-		return (byte) ((mPtr == null) ? 1 : 0) != 0;
+		return mPtr == null;
 	}
 }
 }

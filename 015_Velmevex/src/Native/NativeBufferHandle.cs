@@ -144,7 +144,7 @@ internal partial class NativeBufferHandle : IDisposable
 	[return: MarshalAs(UnmanagedType.U1)]
 	public unsafe bool op_LogicalNot()
 	{
-		return (byte) ((mPtr == null) ? 1 : 0) != 0;
+		return mPtr == null;
 	}
 }
 }

@@ -82,14 +82,8 @@ namespace NativeSupport {
         [ return : MarshalAs (UnmanagedType.U1)]
         public bool op_LogicalNot ()
 {
-			int temp1;
-                        if (m_handle == null) {
-                            temp1 = 0;
-                        } else {
-                            temp1 = 1;
-                        }
 			// True only when no handle is held, the reverse of valid().
-			return ((byte) ((byte) temp1 == 0 ? 1 : 0)) != 0;
+			return m_handle == null;
         }
 
         public void reset ()
