@@ -74,11 +74,7 @@ namespace Common.Collections
             {
                 foreach (var aItem in aArgs.OldItems)
                 {
-                    if (aItem != null)
-                    {
-                        ((INotifyPropertyChanging)aItem).PropertyChanging -= HandleItemPropertyChanging;
-                        ((INotifyPropertyChanged)aItem).PropertyChanged -= HandleItemPropertyChanged;
-                    }
+                    Unsubscribe(aItem);
                 }
             }
         }
@@ -90,13 +86,18 @@ namespace Common.Collections
         {
             foreach (var aItem in this)
             {
-                if (aItem != null)
-                {
-                    ((INotifyPropertyChanging)aItem).PropertyChanging -= HandleItemPropertyChanging;
-                    ((INotifyPropertyChanged)aItem).PropertyChanged -= HandleItemPropertyChanged;
-                }
+                Unsubscribe(aItem);
             }
             base.ClearItems();
+        }
+
+        private void Unsubscribe(object aItem)
+        {
+            if (aItem != null)
+            {
+                ((INotifyPropertyChanging)aItem).PropertyChanging -= HandleItemPropertyChanging;
+                ((INotifyPropertyChanged)aItem).PropertyChanged -= HandleItemPropertyChanged;
+            }
         }
 
         private void HandleItemPropertyChanged(object aSender, PropertyChangedEventArgs aArgs)
