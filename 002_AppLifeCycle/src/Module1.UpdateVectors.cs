@@ -318,7 +318,8 @@ internal static unsafe glo.lg* AssignHandle(glo.lg* _This, glo.lg* rhs)
 }
 
 /// <summary>
-/// The reference is only passed on when non-zero, so an empty reference needs no release.
+/// A non-zero reference is counted once more for the copy, which ReleaseReference gives back; an
+/// empty reference takes none.
 /// </summary>
 [System.Runtime.CompilerServices.SpecialName]
 internal static unsafe glo.le* CopyReference(glo.le* _This, glo.le* other)
@@ -326,7 +327,7 @@ internal static unsafe glo.le* CopyReference(glo.le* _This, glo.le* other)
   int num = *(int*) other;
   *(int*) _This = num;
   if (num != 0)
-    Module1.cdd((uint) num);
+    Module1.IncrementReference((uint) num);
   return _This;
 }
 

@@ -220,6 +220,10 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
+    internal static extern void IncrementReference(uint aHandle);
+
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void gko(win.RegKey_t* self, std.v* aName, uint aType, void* aData, uint aSize);
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]

@@ -190,13 +190,13 @@ internal partial class Module1
 	[SpecialName]
 	internal unsafe static glo.ln* cob(glo.ln* self, glo.ln* other)
 	{
-		// The handle is copied first and then passed to gkl only when non-zero, the same call cnq
-		// makes on a non-zero handle.
+		// The handle is copied first and then takes a reference only when non-zero, the one that
+		// cnq gives back.
 		int handle = *(int*)other;
 		*(int*)self = handle;
 		if (handle != 0)
 		{
-			gkl((uint)handle);
+			IncrementReference((uint)handle);
 		}
 		return self;
 	}
