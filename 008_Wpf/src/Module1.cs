@@ -3136,7 +3136,7 @@ internal partial class Module1
                             // from the start, because ReAllocHGlobal may move the block.
                             end = (delegate*<void>*)((byte*)grown.ToPointer() + ((byte*)end - (byte*)begin));
                             begin = (delegate*<void>*)grown.ToPointer();
-                            *__pexit_list_size = *__pexit_list_size + 4U;
+                            *__pexit_list_size = *__pexit_list_size + 2U;
                         }
                     }
                     *end = func;
