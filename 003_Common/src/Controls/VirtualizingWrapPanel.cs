@@ -46,6 +46,12 @@ namespace Common.Controls
                 return null;
             }
 
+            // Columns is 0 until a measure pass has sized the items.
+            if(Columns == 0)
+            {
+                return null;
+            }
+
             var lPanelOffset = TranslatePoint(new Point(), lPresenter);
 
             // With 4 columns, index 6 gives lCol 2 and lRow 1.
@@ -61,7 +67,6 @@ namespace Common.Controls
                 lItemX = mItemSize.Value.Width * lCol;
             }
 
-            // mItemSize.Value is read here even when the check above found it null.
             var lItemBounds = new Rect(new Point(lPanelOffset.X + lItemX, lPanelOffset.Y + lItemY),
                                       new Size(mItemSize.Value.Width, mItemSize.Value.Height));
 
