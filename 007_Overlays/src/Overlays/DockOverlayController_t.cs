@@ -143,20 +143,20 @@ namespace Overlays {
 		
 		/// <summary>
 		/// The title dock is handled before the main dock. Each is updated only while the layer is
-		/// shown, but its display flag is cleared either way.
+		/// shown, but flagged for the next redraw either way.
 		/// </summary>
 		private void UpdateDocksAtPlaybackTime() {
 			if (this.mTitleDock != null) {
 				if (this.mIsShown) {
 					this.mTitleDock.Update(this.mPlaybackTime, this.mDataProvider);
 				}
-				this.mTitleDock.NeedsDisplay = false;
+				this.mTitleDock.NeedsDisplay = true;
 			}
 			if (this.mDock != null) {
 				if (this.mIsShown) {
 					this.mDock.Update(this.mPlaybackTime, this.mDataProvider);
 				}
-				this.mDock.NeedsDisplay = false;
+				this.mDock.NeedsDisplay = true;
 			}
 		}
 		
