@@ -221,8 +221,8 @@ namespace Velmevex.Model
 
 
         /// <summary>
-        /// Appends tags without de-duplication and raises one Tags notification even when aTags is
-        /// empty; a null aTags throws.
+        /// Appends tags without de-duplication, sorts the list by start time and raises one Tags
+        /// notification even when aTags is empty; a null aTags throws.
         /// </summary>
         public void AddTags(IEnumerable<RawMovieTag_t> aTags)
         {
@@ -230,6 +230,7 @@ namespace Velmevex.Model
             {
                 Tags.Add(lTag);
             }
+            mTags.Sort((aLeft, aRight) => aLeft.StartTime.CompareTo(aRight.StartTime));
 
             RaisePropertyChanged(TagsPropertyName);
         }

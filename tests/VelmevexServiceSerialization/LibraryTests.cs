@@ -49,6 +49,7 @@ namespace Velmevex.Tests.VelmevexServiceSerialization
         {
             var lFirst = MakeRawMovie(VideoTests.MakeVideo("320x240", "30"), "Descent", TimeSpan.FromSeconds(1));
             var lSecond = MakeRawMovie(VideoTests.MakeVideo("320x240", "30"), "Climb", TimeSpan.FromSeconds(1));
+            lFirst.AddTags(new[] { 5, 2 }.Select(aSeconds => new Velmevex.Model.RawMovieTag_t { Type = Velmevex.Model.RawMovieTag_t.TagType_t.eFace, StartTime = TimeSpan.FromSeconds(aSeconds) }));
             var lPhoto = new Velmevex.Model.Photo_t(Guid.NewGuid(), "Summit", "", "/tmp/summit.jpg", "summit.jpg", "abc", "", "", "",
                 new DateTime(2024, 5, 1, 11, 0, 0), new DateTime(2024, 5, 1), "", 640, 480, false, "", false, true);
             mSaving.SaveVideo(lFirst);
@@ -65,6 +66,7 @@ namespace Velmevex.Tests.VelmevexServiceSerialization
             Assert.Equal(lFirst.HashValue, lLoaded.HashValue);
             Assert.Equal(new DateTime(2024, 5, 1, 10, 0, 0), lLoaded.GpsLogInfo.AbsoluteStartTime);
             Assert.False(lLoaded.IsMissing);
+            Assert.Equal(new[] { 2.0, 5.0 }, lLoaded.Tags.Select(aTag => aTag.StartTime.TotalSeconds));
             Assert.Equal("Climb", mLoading.LoadRawMovie(lSecond.Guid).Name);
 
             var lPhotos = mLoading.GetPhotos();
