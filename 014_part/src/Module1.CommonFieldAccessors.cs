@@ -61,7 +61,9 @@ internal unsafe partial class Module1
 
     internal static void DeltaTrackLogSetSid(DeltaTrackLog* h, uint value)
     {
-        *(int*)((byte*)h + 8) = *(int*)((byte*)h + 8) | 2;
+        // Sid follows the start time, the start point and the 18 repeated fields, so its presence
+        // bit is bit 20 (mask 1048576).
+        *(int*)((byte*)h + 8) = *(int*)((byte*)h + 8) | 1048576;
         *(uint*)((byte*)h + 304) = value;
     }
 
